@@ -607,19 +607,14 @@ namespace SpeedGovernorConfiguration
         }
 
 
-        Queue<Double> _speedHistoryQueue = new Queue<double>();
-        Queue<Double> _speedHistoryXQueue = new Queue<double>();
-        private readonly Timer _readDeviceTimer = new Timer();
         System.Windows.Forms.ToolStripMenuItem saveConfigurationSettingsStripMenuItem;
         System.Windows.Forms.ToolStripMenuItem loadConfigurationToolStripMenuItem;
         System.Windows.Forms.ToolStripStatusLabel toolStripStatusLabelVersionValue;
         System.Windows.Forms.ToolStripStatusLabel toolStripStatusLabelControllerTypeValue;
         System.Windows.Forms.ToolStripStatusLabel toolStripStatusLabelPortInfo;
         System.Windows.Forms.ToolStripMenuItem restoreStratUpValuesToolStripMenuItem;
-        string _commPort;
         System.Windows.Forms.Timer timerLed;
         internal System.Windows.Forms.Label labelRequestedSpeed1;
-        string currentImageName;
         PerpetuumSoft.Instrumentation.Windows.Forms.IndicatorWidget indicatorWidget_Speed;
         internal System.Windows.Forms.Label LabelFullLoadCurrentUnit;
         internal System.Windows.Forms.Label LabelDroopUnit;

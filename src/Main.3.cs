@@ -1,9 +1,7 @@
 using System;
 using System.Windows.Forms;
-using BaseTerm;
+using static SpeedGovernorConfiguration.BaseTerm;
 using SpeedGovernorConfiguration.Properties;
-using Instrumentor;
-using GUILib;
 using log4net;
 using PerpetuumSoft.Instrumentation.Windows.Forms;
 using PerpetuumSoft.Instrumentation.Model;

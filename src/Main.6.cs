@@ -10,13 +10,11 @@ using System.IO.Ports;
 using System.Linq;
 using System.Timers;
 using PerpetuumSoft.Instrumentation.Windows.Forms;
-using PerpetuumSoft.Instrumentation.Windows.Forms.Controls;
 using System.Windows.Forms.DataVisualization.Charting;
 
 using gTrackBar;
 using Modbus;
-using BaseTerm;
-using LogViewer;
+using static SpeedGovernorConfiguration.BaseTerm;
 
 namespace SpeedGovernorConfiguration
 {

@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using log4net;
 using PerpetuumSoft.Instrumentation;
 using System.Windows.Forms.DataVisualization.Charting;
-using gTrackBarDemo;
 using System.IO.Ports;
 using SpeedGovernorConfiguration.Properties;
 using Control=System.Windows.Forms.Control;
@@ -32,17 +31,5 @@ namespace SpeedGovernorConfiguration
 
         #endregion
 
-        #region Delegates
-
-        //Used to update controls
-        private delegate void InitControls(bool enableStatus);
-        //Used to update controls
-        private delegate void InvokeDelegate(string s, int t);
-        //Used to show communication errors
-        private delegate void ShowExceptionDelegate(CommPortException e);
-        //Used to write and read from gui 
-        internal delegate void StringDelegate(string data);
-
-        #endregion
     }
 }

@@ -67,6 +67,20 @@ namespace SpeedGovernorConfiguration
         private Queue<double> _speedHistoryQueue = new Queue<double>();
         private Queue<double> _speedHistoryXQueue = new Queue<double>();
         private Random rnd = new Random();
+        private ushort _speedSelection;
+        private ushort _frequencyChannel;
+        private ushort _frequencyChannel1;
+        private bool _startUpConfigRegisterSaved;
+        private int _startUpConfigSavedCount;
+        private bool _overSpeedStatus, _masterOverCurrentStatus, _slaveOverCurrentStatus, _egtShutDownStatus, _currentLimitOverrideStatus, _PosErrorStatus;
+        private bool _radioButtonsChangeEnabled;
+        private uint _activeButtonTag;
+        private ushort _realSpeed;
+        private string _inputTextStore;
+
+        private const int WM_VSCROLL = 0x115;
+        [System.Runtime.InteropServices.DllImport("user32")]
+        private static extern IntPtr SendMessage(IntPtr hWnd, int msg, IntPtr wParam, IntPtr lParam);
 
         #endregion
 

@@ -136,7 +136,7 @@ namespace SpeedGovernorConfiguration
         }
 
         public static List<RequestedItem> RequestedItems = new List<RequestedItem>();
-        public static Queue<WrittenItem> WrittenItems = new Queue<WrittenItem>();
+        public static Queue WrittenItems = new Queue();
         /// <summary>
         /// Default location for saved configurations.
         /// </summary>
@@ -218,6 +218,51 @@ namespace SpeedGovernorConfiguration
 
         public const int WordControllerType = 70;
       
+        #endregion
+
+        #region Holding Register Indices
+
+        public const ushort overspeed = 0;
+        public const ushort StartPos = 1;
+        public const ushort SpeedRamp = 2;
+        public const ushort FuelRamp = 3;
+        public const ushort CrankTerm = 4;
+        public const ushort SpeedTimeFs = 5;
+        public const ushort SpeedTimeDs = 6;
+        public const ushort IdleSpeed = 7;
+        public const ushort Speed3 = 8;
+        public const ushort Speed2 = 9;
+        public const ushort Speed1 = 10;
+        public const ushort gearteeth = 11;
+        public const ushort Der2 = 12;
+        public const ushort Int2 = 13;
+        public const ushort Gain2 = 14;
+        public const ushort Der1 = 15;
+        public const ushort Int1 = 16;
+        public const ushort Gain1 = 17;
+        public const ushort currentlimit = 18;
+        public const ushort PidLoopTime = 19;
+        public const ushort Gain3 = 20;
+        public const ushort Int3 = 21;
+        public const ushort Der3 = 22;
+        public const ushort Gain4 = 23;
+        public const ushort Int4 = 24;
+        public const ushort Der4 = 25;
+        public const ushort MasterActOffset = 26;
+        public const ushort SlvActOffset = 27;
+        public const ushort MasterEGTOffset = 28;
+        public const ushort SlvEGTOffset = 29;
+        public const ushort EgtTolMax = 30;
+        public const ushort EgtTolMin = 31;
+        public const ushort egtControlStart = 32;
+        public const ushort egtControl = 33;
+        public const ushort overrideTimer = 34;
+        public const ushort overridePos = 35;
+        public const ushort maxEGTDiff = 36;
+        public const ushort maxEGTDiffTime = 37;
+        public const ushort Maxperioddiff = 38;
+        public const ushort MaxPosdiff = 39;
+
         #endregion
 
         #region Messages Read

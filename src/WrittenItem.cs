@@ -23,8 +23,9 @@ namespace SpeedGovernorConfiguration
 
         public byte[] ToByteArray()
         {
-            // Room for the 7 header bytes, the data and 2 trailing bytes; byte 0 stays zero.
-            var theBytes = new byte[DataArray.Length + 9];
+            // Room for the 6 header bytes, the data (led by its byte count) and 2 trailing bytes;
+            // byte 0 stays zero.
+            var theBytes = new byte[DataArray.Length + 8];
 
             // function code
             theBytes[1] = FunctionCode;
@@ -37,10 +38,8 @@ namespace SpeedGovernorConfiguration
             theBytes[4] = (byte)(QuantityOfRegisters >> 8);
             theBytes[5] = (byte)(QuantityOfRegisters & 0xFF);
 
-            // number of bytes
-            theBytes[6] = (byte)((QuantityOfRegisters & 0xFF) << 1);
-
-            Array.Copy(DataArray, 0, theBytes, 7, DataArray.Length);
+            // number of bytes, then the registers
+            Array.Copy(DataArray, 0, theBytes, 6, DataArray.Length);
 
             return theBytes;
         }
