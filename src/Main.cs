@@ -400,10 +400,10 @@ namespace SpeedGovernorConfiguration
             InitializeControlTags();
 
 
-            // ExecutablePath includes the exe file name; cutting at the last backslash leaves its
-            // folder. For example, C:\Tools\App.exe becomes C:\Tools.
+            // ExecutablePath includes the exe file name; cutting at the last directory separator
+            // leaves its folder. For example, C:\Tools\App.exe becomes C:\Tools.
             applicationPath = (Application.ExecutablePath);
-            int pos = applicationPath.LastIndexOf('\\');
+            int pos = applicationPath.LastIndexOf(System.IO.Path.DirectorySeparatorChar);
             applicationPath = applicationPath.Substring(0, pos);
 
             USBPort = new USBClass();
