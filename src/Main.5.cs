@@ -1175,7 +1175,7 @@ namespace SpeedGovernorConfiguration
         private void viewLogFileToolStripMenuItem_Click(object sender, EventArgs e)
         {
             // The log is expected as log.txt in the application folder.
-            Process.Start("notepad.exe", String.Format(applicationPath + "\\log.txt"));
+            Process.Start("notepad.exe", System.IO.Path.Combine(applicationPath, "log.txt"));
         }
 
         private void aboutToolStripMenuItem_Click(object sender, EventArgs e)
