@@ -58,6 +58,12 @@ public class USBClass
         _watch = new Timer { Interval = 300 };
         _watch.Tick += (sender, e) =>
         {
+            // Device messages end with the window.
+            if (form.IsDisposed)
+            {
+                _watch.Stop();
+                return;
+            }
             string[] now = ComLinks();
             bool attached = now.Except(_present).Any();
             bool removed = _present.Except(now).Any();

@@ -105,15 +105,18 @@ def serve(governor, line, hid):
         termios.tcflush(fd, termios.TCIOFLUSH)
     buffer = b""
     last = time.monotonic()
-    inputs = [fd, sys.stdin] if not sys.stdin.closed and not sys.stdin.isatty() else [fd]
+    inputs = [fd, 0] if not sys.stdin.closed and not sys.stdin.isatty() else [fd]
+    commands = b""
     while True:
         ready, _, _ = select.select(inputs, [], [], 0.05)
-        if sys.stdin in ready:
-            text = sys.stdin.readline()
-            if text:
-                governor.command(text)
-            else:
-                inputs.remove(sys.stdin)
+        if 0 in ready:
+            text = os.read(0, 512)
+            if not text:
+                inputs.remove(0)
+            commands += text
+            while b"\n" in commands:
+                line, commands = commands.split(b"\n", 1)
+                governor.command(line.decode())
         if fd not in ready:
             # A partial frame left alone for longer than a frame gap is dropped.
             if buffer and time.monotonic() - last > 0.1:

@@ -76,5 +76,30 @@ namespace Tests
             frame[3] ^= 1;
             Assert.False(Modbus.ModbusUtility.CheckCrc(frame));
         }
+
+        [Fact]
+        public void IsHexAcceptsOnlyHexDigits()
+        {
+            var isHex = typeof(Main).GetMethod("IsHex", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
+            Main main = (Main)System.Runtime.Serialization.FormatterServices.GetUninitializedObject(typeof(Main));
+            Assert.True((bool)isHex.Invoke(main, new object[] { "09afAF" }));
+            Assert.True((bool)isHex.Invoke(main, new object[] { "" }));
+            Assert.False((bool)isHex.Invoke(main, new object[] { "12G4" }));
+        }
+
+        [Fact]
+        public void CheckReplyNamesWhatIsWrongWithAReply()
+        {
+            byte[] request = { 1, 3, 0, 50, 0, 1, 0, 0 };
+            Modbus.ModbusUtility.SetCrc(request);
+            System.Func<byte[], byte[]> crc = frame => { Modbus.ModbusUtility.SetCrc(frame); return frame; };
+
+            Assert.Null(BaseTerm.CheckReply(request, crc(new byte[] { 1, 3, 2, 0x09, 0xC4, 0, 0 }), 7));
+            Assert.Equal("No reply from the governor.", BaseTerm.CheckReply(request, new byte[0], 7));
+            Assert.Equal("Modbus reply CRC error.", BaseTerm.CheckReply(request, new byte[] { 1, 3, 2, 0x09, 0xC4, 0, 0 }, 7));
+            Assert.Equal("Modbus exception 2 for function 3.", BaseTerm.CheckReply(request, crc(new byte[] { 1, 0x83, 2, 0, 0 }), 7));
+            Assert.Equal("Modbus reply from address 2.", BaseTerm.CheckReply(request, crc(new byte[] { 2, 3, 2, 0x09, 0xC4, 0, 0 }), 7));
+            Assert.Equal("Modbus reply of a wrong function or length.", BaseTerm.CheckReply(request, crc(new byte[] { 1, 3, 4, 0x09, 0xC4, 0, 0 }), 7));
+        }
     }
 }

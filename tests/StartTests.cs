@@ -18,6 +18,7 @@ namespace Tests
         public static Main Start()
         {
             Directory.SetCurrentDirectory(Path.GetDirectoryName(typeof(Ui).Assembly.Location));
+            System.Threading.Thread.CurrentThread.CurrentCulture = System.Globalization.CultureInfo.InvariantCulture;
             BaseTerm.term = new BaseTerm();
             Main main = new Main();
             BaseTerm.term.form = main;
