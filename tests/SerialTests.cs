@@ -275,5 +275,69 @@ namespace Tests
                 }
             }
         }
+
+        [Fact]
+        public void CheckBoxRadioButtonAndDraggedPidGaugeReachTheGovernor()
+        {
+            using (GovernorLink governor = new GovernorLink(201, 137))
+            {
+                Main main = Ui.Start();
+                try
+                {
+                    CheckBox egt = Field<CheckBox>(main, "CheckBoxEnableEgt");
+                    Assert.True(Ui.PumpUntil(() => egt.Checked && Field<NumericUpDown>(main, "numericUpDownCurrentLimit").Text == "80", 5000));
+                    Unlock(main);
+                    ushort[] values = Field<ushort[]>(main, "_configRegisterValuesToSave");
+
+                    Raise(egt, "OnClick", EventArgs.Empty);
+                    Assert.True(Ui.PumpUntil(() => governor.Lines.Contains("write register 83 = 0 (0x0000)"), 3000));
+                    Assert.True(Ui.PumpUntil(() => values[UpdatedItems.egtControl] == 0 && !egt.Checked, 3000));
+
+                    // Firmware below 138: the chopper frequency channel goes in bits 5 to 7 of the
+                    // current limit register's high byte.
+                    RadioButton radio90 = Field<RadioButton>(main, "RadioButton90");
+                    radio90.PerformClick();
+                    Assert.True(Ui.PumpUntil(() => governor.Lines.Contains("write register 68 = 24656 (0x6050)"), 3000));
+                    Assert.True(Ui.PumpUntil(() => values[UpdatedItems.currentlimit] == 0x6050, 3000));
+                    Assert.True(radio90.Checked);
+
+                    var gain1 = Field<PerpetuumSoft.Instrumentation.Windows.Forms.IndicatorWidget>(main, "indicatorWidgetGain1");
+                    MouseEventArgs press = new MouseEventArgs(MouseButtons.Left, 1, gain1.Width / 2, gain1.Height / 4, 0);
+                    Raise(gain1, "OnMouseDown", press);
+                    Raise(gain1, "OnMouseUp", press);
+                    ushort dragged = (ushort)(gain1.Value * 10);
+                    Assert.InRange(dragged, 700, 800);
+                    Assert.True(Ui.PumpUntil(() => governor.Lines.Any(l => l.StartsWith("write register 67 = " + dragged + " ")), 3000));
+                    Assert.True(Ui.PumpUntil(() => values[UpdatedItems.Gain1] == dragged, 3000));
+                }
+                finally
+                {
+                    main.Close();
+                }
+            }
+        }
+
+        [Fact]
+        public void RestoreWritesTheStartUpValuesBack()
+        {
+            using (GovernorLink governor = new GovernorLink(200, 140))
+            {
+                Main main = Ui.Start();
+                try
+                {
+                    Assert.True(Ui.PumpUntil(() => Field<ToolStripMenuItem>(main, "saveConfigurationSettingsStripMenuItem").Enabled, 10000));
+                    Assert.Equal(34, UpdatedItems.HoldingRegisterLength);
+                    Unlock(main);
+                    Field<ToolStripMenuItem>(main, "restoreStratUpValuesToolStripMenuItem").PerformClick();
+                    Assert.True(Ui.PumpUntil(() => governor.Lines.Count(l => l.StartsWith("write register")) == 34, 5000));
+                    Assert.Equal("write register 50 = 2500 (0x09C4)", governor.Lines.First(l => l.StartsWith("write register")));
+                    Assert.True(Ui.PumpUntil(() => Status(main) == "Start-up values restored.", 3000));
+                }
+                finally
+                {
+                    main.Close();
+                }
+            }
+        }
     }
 }
