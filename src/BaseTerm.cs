@@ -104,7 +104,8 @@ namespace SpeedGovernorConfiguration
             {
                 Exchange(frame => device.WriteReport(frame), length => device.ReadReport(ReplyTimeout));
             }
-            catch (System.IO.IOException e)
+            catch (Exception e) when (e is System.IO.IOException || e is UnauthorizedAccessException ||
+                                      e is InvalidOperationException)
             {
                 log.Error("USB HID exchange failed: " + e.Message);
                 ModbusInfoChanged?.Invoke("USB HID exchange failed.", Color.Red);

@@ -21,10 +21,12 @@ namespace Tests
         private readonly Process _socat;
         private readonly Process _governor;
         private readonly List<string> _output = new List<string>();
+        private readonly string _link;
 
         public GovernorLink(int controllerType, int firmware, string extra = "", string link = "COM7")
         {
             Directory.SetCurrentDirectory(Path.GetDirectoryName(typeof(Ui).Assembly.Location));
+            _link = link;
             Remove(link);
             _socat = Start("socat", "pty,raw,echo=0,link=" + link + " pty,raw,echo=0,link=governor-line");
             Stopwatch watch = Stopwatch.StartNew();
@@ -73,6 +75,7 @@ namespace Tests
                     process.Kill();
                 process.WaitForExit(2000);
             }
+            Remove(_link);
         }
     }
 
