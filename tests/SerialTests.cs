@@ -342,5 +342,41 @@ namespace Tests
                 }
             }
         }
+
+        [Fact]
+        public void ViewShowsASavedFileOffline()
+        {
+            string path = Path.Combine(Path.GetTempPath(), "sgc-test-view.xml");
+            File.WriteAllText(path, "<?xml version=\"1.0\" encoding=\"utf-8\"?><Configuration><ControllerType>201</ControllerType>" +
+                "<FirmwareVersion>137</FirmwareVersion><HoldingRegisters><StartAddress>50</StartAddress><Length>2</Length>" +
+                "<Values>09C4001E</Values></HoldingRegisters></Configuration>");
+            Main main = Ui.Start();
+            try
+            {
+                string shown = null;
+                Timer timer = new Timer { Interval = 200 };
+                timer.Tick += (s, e) =>
+                {
+                    FormConfigurationView view = Application.OpenForms.OfType<FormConfigurationView>().FirstOrDefault();
+                    if (view == null || !view.Visible)
+                        return;
+                    timer.Stop();
+                    shown = Ui.Get<TextBox>(view, "textBoxConfigParas").Text;
+                    view.Close();
+                };
+                timer.Start();
+                AnswerFileDialog(path);
+                Field<ToolStripMenuItem>(main, "viewFileConfigurationSettingsToolStripMenuItem").PerformClick();
+                Assert.Contains("Controller type: 201", shown);
+                Assert.Contains("Firmware version: 1.37", shown);
+                Assert.Contains("Over speed: 2500", shown);
+                Assert.Contains("Start position: 30", shown);
+            }
+            finally
+            {
+                main.Close();
+                File.Delete(path);
+            }
+        }
     }
 }

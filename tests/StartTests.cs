@@ -115,5 +115,34 @@ namespace Tests
                 main.Close();
             }
         }
+
+        [Fact]
+        public void ViewLogFileOpensTheProgramsLogInNotepad()
+        {
+            string folder = Path.Combine(Path.GetTempPath(), "sgc-notepad");
+            Directory.CreateDirectory(folder);
+            string seen = Path.Combine(folder, "seen.txt");
+            File.Delete(seen);
+            File.WriteAllText(Path.Combine(folder, "notepad.exe"), "#!/bin/sh\necho \"$1\" > " + seen + "\n");
+            Process.Start("chmod", "+x " + Path.Combine(folder, "notepad.exe")).WaitForExit();
+            string path = Environment.GetEnvironmentVariable("PATH");
+            Environment.SetEnvironmentVariable("PATH", folder + ":" + path);
+            Main main = Ui.Start();
+            string bin = Directory.GetCurrentDirectory();
+            try
+            {
+                // The program's folder has the notepad stand-in; this one records its argument.
+                Directory.SetCurrentDirectory(folder);
+                Ui.Get<ToolStripMenuItem>(main, "viewLogFileToolStripMenuItem").PerformClick();
+                Assert.True(Ui.PumpUntil(() => File.Exists(seen) && File.ReadAllText(seen).Trim().Length > 0, 5000));
+                Assert.Equal(Path.Combine(main.applicationPath, "log.txt"), File.ReadAllText(seen).Trim());
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable("PATH", path);
+                Directory.SetCurrentDirectory(bin);
+                main.Close();
+            }
+        }
     }
 }
