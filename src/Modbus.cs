@@ -7,7 +7,6 @@ namespace Modbus
     /// </summary>
     public static class Function
     {
-        public const byte READ_HOLDING_REGISTERS = 3;
         public const byte READ_INPUT_REGISTERS = 4;
         public const byte PRESET_MULTIPLE_REGISTERS = 16;
     }

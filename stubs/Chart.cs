@@ -109,7 +109,7 @@ namespace System.Windows.Forms.DataVisualization.Charting
                 g.DrawString(area.AxisX.Title, area.AxisX.TitleFont, xBrush, plot.Left + plot.Width / 2 - 80, plot.Bottom + 25);
                 g.DrawString(area.AxisY.Title, area.AxisY.TitleFont, yBrush, 2, 2);
             }
-            IEnumerable<Series> drawn = Series.Where(s => s.Points.Count > 0);
+            List<Series> drawn = Series.Where(s => s.Points.Count > 0).ToList();
             if (!drawn.Any())
                 return;
             double minX = drawn.Min(s => s.Points.X.Min()), maxX = drawn.Max(s => s.Points.X.Max());

@@ -81,14 +81,9 @@ namespace Tests
 
     public class SerialTests
     {
-        private static T Field<T>(Main main, string name)
-        {
-            return Ui.Get<T>(main, name);
-        }
-
         private static string Status(Main main)
         {
-            return Field<ToolStripStatusLabel>(main, "toolStripStatusLabelModbusInfo").Text;
+            return Ui.Get<ToolStripStatusLabel>(main, "toolStripStatusLabelModbusInfo").Text;
         }
 
         private static void Raise(Control control, string method, EventArgs e)
@@ -143,14 +138,14 @@ namespace Tests
                 Main main = Ui.Start();
                 try
                 {
-                    Assert.True(Ui.PumpUntil(() => Field<ToolStripStatusLabel>(main, "toolStripStatusLabelControllerTypeValue").Text == "DDD100", 5000));
-                    Assert.Equal("V 1.37", Field<ToolStripStatusLabel>(main, "toolStripStatusLabelVersionValue").Text);
+                    Assert.True(Ui.PumpUntil(() => Ui.Get<ToolStripStatusLabel>(main, "toolStripStatusLabelControllerTypeValue").Text == "DDD100", 5000));
+                    Assert.Equal("V 1.37", Ui.Get<ToolStripStatusLabel>(main, "toolStripStatusLabelVersionValue").Text);
                     Assert.Equal("Speed Governor Online: COM7", main.Text);
                     Assert.Equal(40, UpdatedItems.HoldingRegisterLength);
                     Assert.Equal(11, UpdatedItems.InputRegisterLength);
                     Assert.Equal(3, UpdatedItems.RequestedItems.Count);
-                    Assert.True(Ui.PumpUntil(() => Field<NumericUpDown>(main, "numericUpDownIdleSpeed").Text == "800", 3000));
-                    Assert.True(Ui.PumpUntil(() => Field<NumericUpDown>(main, "nMaxPosdiff").Text == "3.5", 3000));
+                    Assert.True(Ui.PumpUntil(() => Ui.Get<NumericUpDown>(main, "numericUpDownIdleSpeed").Text == "800", 3000));
+                    Assert.True(Ui.PumpUntil(() => Ui.Get<NumericUpDown>(main, "nMaxPosdiff").Text == "3.5", 3000));
                 }
                 finally
                 {
@@ -167,14 +162,14 @@ namespace Tests
                 Main main = Ui.Start();
                 try
                 {
-                    Assert.True(Ui.PumpUntil(() => Field<TextBox>(main, "textBoxRequestedSpeed").Text == "1400", 5000));
-                    Assert.Equal(Color.Red, Field<Label>(main, "labelOverSpeed").ForeColor);
-                    Bulb.LedBulb lamp = Field<Bulb.LedBulb>(main, "ledBulbOverSpeed");
+                    Assert.True(Ui.PumpUntil(() => Ui.Get<TextBox>(main, "textBoxRequestedSpeed").Text == "1400", 5000));
+                    Assert.Equal(Color.Red, Ui.Get<Label>(main, "labelOverSpeed").ForeColor);
+                    Bulb.LedBulb lamp = Ui.Get<Bulb.LedBulb>(main, "ledBulbOverSpeed");
                     Assert.True(Ui.PumpUntil(() => lamp.On, 2000));
-                    Assert.Equal("560", Field<TextBox>(main, "textBoxMasterEgt0").Text);
+                    Assert.Equal("560", Ui.Get<TextBox>(main, "textBoxMasterEgt0").Text);
 
                     governor.Command("input 1 1500");
-                    Assert.True(Ui.PumpUntil(() => Field<Label>(main, "labelOverSpeed").ForeColor == Color.Gray, 3000));
+                    Assert.True(Ui.PumpUntil(() => Ui.Get<Label>(main, "labelOverSpeed").ForeColor == Color.Gray, 3000));
                     Assert.False(lamp.On);
                 }
                 finally
@@ -192,7 +187,7 @@ namespace Tests
                 Main main = Ui.Start();
                 try
                 {
-                    NumericUpDown idle = Field<NumericUpDown>(main, "numericUpDownIdleSpeed");
+                    NumericUpDown idle = Ui.Get<NumericUpDown>(main, "numericUpDownIdleSpeed");
                     Assert.True(Ui.PumpUntil(() => idle.Text == "800", 5000));
                     Unlock(main);
                     Assert.True(idle.Enabled);
@@ -204,7 +199,7 @@ namespace Tests
 
                     Assert.True(Ui.PumpUntil(() => governor.Lines.Contains("write register 57 = 900 (0x0384)"), 3000));
                     Assert.True(Ui.PumpUntil(() => Status(main) == "Idle speed written.", 3000));
-                    ushort[] values = Field<ushort[]>(main, "_configRegisterValuesToSave");
+                    ushort[] values = Ui.Get<ushort[]>(main, "_configRegisterValuesToSave");
                     Assert.True(Ui.PumpUntil(() => values[UpdatedItems.IdleSpeed] == 900, 3000));
                 }
                 finally
@@ -224,7 +219,7 @@ namespace Tests
                 Main main = Ui.Start();
                 try
                 {
-                    ToolStripMenuItem save = Field<ToolStripMenuItem>(main, "saveConfigurationSettingsStripMenuItem");
+                    ToolStripMenuItem save = Ui.Get<ToolStripMenuItem>(main, "saveConfigurationSettingsStripMenuItem");
                     Assert.True(Ui.PumpUntil(() => save.Enabled, 10000));
                     AnswerFileDialog(path);
                     save.PerformClick();
@@ -235,7 +230,7 @@ namespace Tests
 
                     Unlock(main);
                     AnswerFileDialog(path);
-                    Field<ToolStripMenuItem>(main, "loadConfigurationToolStripMenuItem").PerformClick();
+                    Ui.Get<ToolStripMenuItem>(main, "loadConfigurationToolStripMenuItem").PerformClick();
                     Assert.True(Ui.PumpUntil(() => governor.Lines.Count(l => l.StartsWith("write register")) == 40, 5000));
                     string[] writes = governor.Lines.Where(l => l.StartsWith("write register")).ToArray();
                     Assert.Equal("write register 50 = 2500 (0x09C4)", writes[0]);
@@ -258,10 +253,10 @@ namespace Tests
                 Main main = Ui.Start();
                 try
                 {
-                    Assert.True(Ui.PumpUntil(() => Field<ToolStripStatusLabel>(main, "toolStripStatusLabelControllerTypeValue").Text == "DDD100", 5000));
+                    Assert.True(Ui.PumpUntil(() => Ui.Get<ToolStripStatusLabel>(main, "toolStripStatusLabelControllerTypeValue").Text == "DDD100", 5000));
                     governor.Command("crc bad");
                     Assert.True(Ui.PumpUntil(() => Status(main) == "Modbus reply CRC error.", 3000));
-                    Assert.Equal(Color.Red, Field<ToolStripStatusLabel>(main, "toolStripStatusLabelModbusInfo").ForeColor);
+                    Assert.Equal(Color.Red, Ui.Get<ToolStripStatusLabel>(main, "toolStripStatusLabelModbusInfo").ForeColor);
 
                     governor.Command("crc good");
                     governor.Command("silent on");
@@ -269,7 +264,7 @@ namespace Tests
 
                     governor.Command("silent off");
                     governor.Command("input 2 1234");
-                    Assert.True(Ui.PumpUntil(() => Field<TextBox>(main, "textBoxRequestedSpeed").Text == "1234", 5000));
+                    Assert.True(Ui.PumpUntil(() => Ui.Get<TextBox>(main, "textBoxRequestedSpeed").Text == "1234", 5000));
                     Assert.Equal("Speed Governor Online: COM7", main.Text);
                 }
                 finally
@@ -287,10 +282,10 @@ namespace Tests
                 Main main = Ui.Start();
                 try
                 {
-                    CheckBox egt = Field<CheckBox>(main, "CheckBoxEnableEgt");
-                    Assert.True(Ui.PumpUntil(() => egt.Checked && Field<NumericUpDown>(main, "numericUpDownCurrentLimit").Text == "80", 5000));
+                    CheckBox egt = Ui.Get<CheckBox>(main, "CheckBoxEnableEgt");
+                    Assert.True(Ui.PumpUntil(() => egt.Checked && Ui.Get<NumericUpDown>(main, "numericUpDownCurrentLimit").Text == "80", 5000));
                     Unlock(main);
-                    ushort[] values = Field<ushort[]>(main, "_configRegisterValuesToSave");
+                    ushort[] values = Ui.Get<ushort[]>(main, "_configRegisterValuesToSave");
 
                     Raise(egt, "OnClick", EventArgs.Empty);
                     Assert.True(Ui.PumpUntil(() => governor.Lines.Contains("write register 83 = 0 (0x0000)"), 3000));
@@ -298,13 +293,13 @@ namespace Tests
 
                     // Firmware below 138: the chopper frequency channel goes in bits 5 to 7 of the
                     // current limit register's high byte.
-                    RadioButton radio90 = Field<RadioButton>(main, "RadioButton90");
+                    RadioButton radio90 = Ui.Get<RadioButton>(main, "RadioButton90");
                     radio90.PerformClick();
                     Assert.True(Ui.PumpUntil(() => governor.Lines.Contains("write register 68 = 24656 (0x6050)"), 3000));
                     Assert.True(Ui.PumpUntil(() => values[UpdatedItems.currentlimit] == 0x6050, 3000));
                     Assert.True(radio90.Checked);
 
-                    var gain1 = Field<PerpetuumSoft.Instrumentation.Windows.Forms.IndicatorWidget>(main, "indicatorWidgetGain1");
+                    var gain1 = Ui.Get<PerpetuumSoft.Instrumentation.Windows.Forms.IndicatorWidget>(main, "indicatorWidgetGain1");
                     MouseEventArgs press = new MouseEventArgs(MouseButtons.Left, 1, gain1.Width / 2, gain1.Height / 4, 0);
                     Raise(gain1, "OnMouseDown", press);
                     Raise(gain1, "OnMouseUp", press);
@@ -328,10 +323,10 @@ namespace Tests
                 Main main = Ui.Start();
                 try
                 {
-                    Assert.True(Ui.PumpUntil(() => Field<ToolStripMenuItem>(main, "saveConfigurationSettingsStripMenuItem").Enabled, 10000));
+                    Assert.True(Ui.PumpUntil(() => Ui.Get<ToolStripMenuItem>(main, "saveConfigurationSettingsStripMenuItem").Enabled, 10000));
                     Assert.Equal(34, UpdatedItems.HoldingRegisterLength);
                     Unlock(main);
-                    Field<ToolStripMenuItem>(main, "restoreStratUpValuesToolStripMenuItem").PerformClick();
+                    Ui.Get<ToolStripMenuItem>(main, "restoreStratUpValuesToolStripMenuItem").PerformClick();
                     Assert.True(Ui.PumpUntil(() => governor.Lines.Count(l => l.StartsWith("write register")) == 34, 5000));
                     Assert.Equal("write register 50 = 2500 (0x09C4)", governor.Lines.First(l => l.StartsWith("write register")));
                     Assert.True(Ui.PumpUntil(() => Status(main) == "Start-up values restored.", 3000));
@@ -366,7 +361,7 @@ namespace Tests
                 };
                 timer.Start();
                 AnswerFileDialog(path);
-                Field<ToolStripMenuItem>(main, "viewFileConfigurationSettingsToolStripMenuItem").PerformClick();
+                Ui.Get<ToolStripMenuItem>(main, "viewFileConfigurationSettingsToolStripMenuItem").PerformClick();
                 Assert.Contains("Controller type: 201", shown);
                 Assert.Contains("Firmware version: 1.37", shown);
                 Assert.Contains("Over speed: 2500", shown);
