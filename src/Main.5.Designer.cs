@@ -76,8 +76,8 @@ namespace SpeedGovernorConfiguration {
             this.tableLayoutPanelGovValPic.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 48F));
             this.tableLayoutPanelGovValPic.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 52F));
             this.tableLayoutPanelGovValPic.Controls.Add(this.groupBoxWiring, 0, 0);
-            this.tableLayoutPanelGovValPic.Controls.Add(this.groupBoxGovernorValues, 0, 0);
-            this.tableLayoutPanelGovValPic.Controls.Add(this.groupBoxChoperFreq, 0, 1);
+            this.tableLayoutPanelGovValPic.Controls.Add(this.groupBoxGovernorValues, 1, 0);
+            this.tableLayoutPanelGovValPic.Controls.Add(this.groupBoxChoperFreq, 1, 1);
             this.tableLayoutPanelGovValPic.Location = new System.Drawing.Point(727, 3);
             this.tableLayoutPanelGovValPic.Name = "tableLayoutPanelGovValPic";
             this.tableLayoutPanelGovValPic.RowCount = 3;
