@@ -291,9 +291,10 @@ namespace Tests
                     Assert.True(Ui.PumpUntil(() => governor.Lines.Contains("write register 83 = 0 (0x0000)"), 3000));
                     Assert.True(Ui.PumpUntil(() => values[UpdatedItems.egtControl] == 0 && !egt.Checked, 3000));
 
+                    Assert.False(Ui.Get<GroupBox>(main, "groupBoxChoperFreq").Bounds.IntersectsWith(main.groupBoxWiring.Bounds));
+
                     // Firmware below 138: the chopper frequency channel goes in bits 5 to 7 of the
                     // current limit register's high byte.
-                    Assert.False(Ui.Get<GroupBox>(main, "groupBoxChoperFreq").Bounds.IntersectsWith(main.groupBoxWiring.Bounds));
                     RadioButton radio90 = Ui.Get<RadioButton>(main, "RadioButton90");
                     radio90.PerformClick();
                     Assert.True(Ui.PumpUntil(() => governor.Lines.Contains("write register 68 = 24656 (0x6050)"), 3000));
