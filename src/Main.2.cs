@@ -46,9 +46,9 @@ namespace SpeedGovernorConfiguration
         private int GetInstallerType()
         {
             int installerType = 0;
-            // Reads from the working directory; if InstallerType appears more than once the last
+            // Reads from the program's folder; if InstallerType appears more than once the last
             // one wins, and 0 is returned if it is absent. A non-numeric value throws.
-            using (XmlTextReader reader = new XmlTextReader("DDD100_SpeedGovernorConfiguration.XML"))
+            using (XmlTextReader reader = new XmlTextReader(System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "DDD100_SpeedGovernorConfiguration.XML")))
             {
                 while (reader.Read())
                 {
@@ -124,9 +124,9 @@ namespace SpeedGovernorConfiguration
             }
             else
             {
-                // Polling is stopped only if HID was the active link, so a serial connection keeps
-                // its timer running.
-                if (_usbHidAvailable)
+                // Polling is stopped only if HID was the active link and no serial connection is
+                // left, so a serial connection keeps its timer running.
+                if (_usbHidAvailable && !_comportAvailable)
                 {
                     _readDeviceTimer.Enabled = false;
                 }
@@ -140,6 +140,8 @@ namespace SpeedGovernorConfiguration
                 _speedHistoryQueue.Clear();
                 this.Text = "Speed Governor: Offline";
                 ResetControls();
+                if (_comportAvailable)
+                    OnOpen();
             }
         }
 
@@ -577,6 +579,8 @@ namespace SpeedGovernorConfiguration
                     groupBoxGovernorValues.Size.Height
                 );
 
+                if (groupBoxWiring.BackgroundImage != null)
+                    groupBoxWiring.BackgroundImage.Dispose();
                 groupBoxWiring.BackgroundImage = Image.FromFile(fileName);
                 currentImageName = fileName;
             }

@@ -417,57 +417,61 @@ namespace SpeedGovernorConfiguration
                     // -10.
                     this.textBoxColdJunctionTemp.Text = (dataArray[6] > short.MaxValue) ? (dataArray[6] - 65536).ToString() : dataArray[6].ToString(); //signed value
 
-                    this.indicatorWidgetMasterActuPos0.SliderName = "Slider1";
-                    // Actuator positions are in tenths, so 455 shows 45.5.
-                    this.indicatorWidgetMasterActuPos0.Value = (double)dataArray[7] / 10;
-                    this.indicatorWidgetSlaveActuPos0.SliderName = "Slider1";
-                    this.indicatorWidgetSlaveActuPos0.Value = (double)dataArray[8] / 10;
-
-                    this.indicatorWidgetMasterEgt.SliderName = "Slider1";
-                    if (dataArray[9] > short.MaxValue)
+                    // The positions and EGTs (registers 7 to 10) come only in a block of 11 words.
+                    if (dataArray.Length >= 11)
                     {
-                        // The EGT registers use the same signed conversion as the cold junction
-                        // temperature. For example, 65516 gives -20.
-                        int egt = (dataArray[9] - 65536);
-                        this.indicatorWidgetMasterEgt.Value = egt;
-                        this.textBoxMasterEgt0.Text = egt.ToString();
-                    }
-                    else
-                    {
-                        this.indicatorWidgetMasterEgt.Value = dataArray[9];
-                        this.textBoxMasterEgt0.Text = dataArray[9].ToString();
-                    }
-                    this.indicatorWidgetSlaveEgt.SliderName = "Slider1";
-                    this.indicatorWidgetSlaveEgt1.SliderName = "Slider1";
-                    if (dataArray[10] > short.MaxValue)
-                    {
-                        this.indicatorWidgetSlaveEgt.Value = (dataArray[10] - 65536);
-                        this.textBoxSlaveEgt0.Text = (dataArray[10] - 65536).ToString();
-                        this.indicatorWidgetSlaveEgt1.Value = (dataArray[10] - 65536);
-                        this.textBoxSlaveEgt1.Text = (dataArray[10] - 65536).ToString();
-                    }
-                    else
-                    {
-                        this.indicatorWidgetSlaveEgt.Value = dataArray[10];
-                        this.textBoxSlaveEgt0.Text = dataArray[10].ToString();
-                        this.indicatorWidgetSlaveEgt1.Value = dataArray[10];
-                        this.textBoxSlaveEgt1.Text = dataArray[10].ToString();
-                    }
-
-                    // Controller types 200 and 201 also copy the master position (register 7) onto
-                    // the second slave position widget.
-                    if ((this._controllerType == 200) ||
-                        (this._controllerType == 201))
-                    {
-                        this.textBoxColdJunctionTemp.Text = (dataArray[6] > short.MaxValue) ? (dataArray[6] - 65536).ToString() : dataArray[6].ToString(); //signed value
-
                         this.indicatorWidgetMasterActuPos0.SliderName = "Slider1";
+                        // Actuator positions are in tenths, so 455 shows 45.5.
                         this.indicatorWidgetMasterActuPos0.Value = (double)dataArray[7] / 10;
                         this.indicatorWidgetSlaveActuPos0.SliderName = "Slider1";
                         this.indicatorWidgetSlaveActuPos0.Value = (double)dataArray[8] / 10;
 
-                        this.indicatorWidgetSlaveActuPos1.SliderName = "Slider1";
-                        this.indicatorWidgetSlaveActuPos1.Value = (double)dataArray[7] / 10;
+                        this.indicatorWidgetMasterEgt.SliderName = "Slider1";
+                        if (dataArray[9] > short.MaxValue)
+                        {
+                            // The EGT registers use the same signed conversion as the cold junction
+                            // temperature. For example, 65516 gives -20.
+                            int egt = (dataArray[9] - 65536);
+                            this.indicatorWidgetMasterEgt.Value = egt;
+                            this.textBoxMasterEgt0.Text = egt.ToString();
+                        }
+                        else
+                        {
+                            this.indicatorWidgetMasterEgt.Value = dataArray[9];
+                            this.textBoxMasterEgt0.Text = dataArray[9].ToString();
+                        }
+                        this.indicatorWidgetSlaveEgt.SliderName = "Slider1";
+                        this.indicatorWidgetSlaveEgt1.SliderName = "Slider1";
+                        if (dataArray[10] > short.MaxValue)
+                        {
+                            this.indicatorWidgetSlaveEgt.Value = (dataArray[10] - 65536);
+                            this.textBoxSlaveEgt0.Text = (dataArray[10] - 65536).ToString();
+                            this.indicatorWidgetSlaveEgt1.Value = (dataArray[10] - 65536);
+                            this.textBoxSlaveEgt1.Text = (dataArray[10] - 65536).ToString();
+                        }
+                        else
+                        {
+                            this.indicatorWidgetSlaveEgt.Value = dataArray[10];
+                            this.textBoxSlaveEgt0.Text = dataArray[10].ToString();
+                            this.indicatorWidgetSlaveEgt1.Value = dataArray[10];
+                            this.textBoxSlaveEgt1.Text = dataArray[10].ToString();
+                        }
+
+                        // Controller types 200 and 201 also copy the master position (register 7) onto
+                        // the second slave position widget.
+                        if ((this._controllerType == 200) ||
+                            (this._controllerType == 201))
+                        {
+                            this.textBoxColdJunctionTemp.Text = (dataArray[6] > short.MaxValue) ? (dataArray[6] - 65536).ToString() : dataArray[6].ToString(); //signed value
+
+                            this.indicatorWidgetMasterActuPos0.SliderName = "Slider1";
+                            this.indicatorWidgetMasterActuPos0.Value = (double)dataArray[7] / 10;
+                            this.indicatorWidgetSlaveActuPos0.SliderName = "Slider1";
+                            this.indicatorWidgetSlaveActuPos0.Value = (double)dataArray[8] / 10;
+
+                            this.indicatorWidgetSlaveActuPos1.SliderName = "Slider1";
+                            this.indicatorWidgetSlaveActuPos1.Value = (double)dataArray[7] / 10;
+                        }
                     }
                 }
             }

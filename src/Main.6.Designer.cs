@@ -368,9 +368,9 @@ namespace SpeedGovernorConfiguration
 			this.tableLayoutPanelSlaveEgtPid.Controls.Add(this.indicatorWidgetGain4, 1, 1);
 			this.tableLayoutPanelSlaveEgtPid.Controls.Add(this.indicatorWidgetLedGain4, 1, 2);
 			this.tableLayoutPanelSlaveEgtPid.Controls.Add(this.panelGain4UpDown, 1, 3);
-			this.tableLayoutPanelSlaveEgtPid.Controls.Add(this.indicatorWidgetLedDer4, 6, 2);
+			this.tableLayoutPanelSlaveEgtPid.Controls.Add(this.indicatorWidgetLedDer4, 5, 2);
 			this.tableLayoutPanelSlaveEgtPid.Controls.Add(this.indicatorWidgetLedInt4, 3, 2);
-			this.tableLayoutPanelSlaveEgtPid.Controls.Add(this.indicatorWidgetDer4, 6, 1);
+			this.tableLayoutPanelSlaveEgtPid.Controls.Add(this.indicatorWidgetDer4, 5, 1);
 			this.tableLayoutPanelSlaveEgtPid.Controls.Add(this.indicatorWidgetInt4, 3, 1);
 			this.tableLayoutPanelSlaveEgtPid.Dock = System.Windows.Forms.DockStyle.Fill;
 			this.tableLayoutPanelSlaveEgtPid.Location = new System.Drawing.Point(3, 18);

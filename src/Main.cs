@@ -99,13 +99,12 @@ namespace SpeedGovernorConfiguration
             // Only 1 and 0 select an icon; any other value leaves the designer icon.
             if (installer_type == 1)
             {
-                // The relative path resolves against the current directory, not applicationPath,
-                // which is only set further down.
-                this.Icon = new System.Drawing.Icon("./jpegs/garrenia.ico");
+                // The path resolves against the program's folder, not the current directory.
+                this.Icon = new System.Drawing.Icon(System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "jpegs", "garrenia.ico"));
             }
             else if (installer_type == 0)
             {
-                this.Icon = new System.Drawing.Icon("./jpegs/Sellelia.ico");
+                this.Icon = new System.Drawing.Icon(System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "jpegs", "Sellelia.ico"));
             }
 
             // textBoxSpeed2 leaves this panel before the font loop over tableLayoutPanelSpeedParas
@@ -168,7 +167,7 @@ namespace SpeedGovernorConfiguration
             tableLayoutPanelPosModeLoadCur.Size = new Size((int)(tableLayoutPanelPosModeLoadCur.Size.Width * sizeRatio), (int)(tableLayoutPanelPosModeLoadCur.Size.Height * double_height));
             tableLayoutPanelLoadCurrentDisplay.Size = new Size((int)(tableLayoutPanelLoadCurrentDisplay.Size.Width * sizeRatio), (int)(tableLayoutPanelLoadCurrentDisplay.Size.Height * double_height));
 
-            tableLayoutPanelPeriodDiff.Size = new Size((int)(tableLayoutPanelPeriodDiff.Size.Width * sizeRatio), (int)(tableLayoutPanelLoadCurrentDisplay.Size.Height * double_height));
+            tableLayoutPanelPeriodDiff.Size = new Size((int)(tableLayoutPanelPeriodDiff.Size.Width * sizeRatio), (int)(tableLayoutPanelPeriodDiff.Size.Height * double_height));
             tableLayoutPanelSpeedParas.Size = new Size((int)(tableLayoutPanelSpeedParas.Size.Width * sizeRatio), (int)(tableLayoutPanelSpeedParas.Size.Height * double_height));
             tableLayoutPanelSettings.Size = new Size((int)(tableLayoutPanelSettings.Size.Width * sizeRatio), (int)(tableLayoutPanelSettings.Size.Height * double_height));
             tableLayoutPanelPidParas.Size = new Size((int)(tableLayoutPanelPidParas.Size.Width * sizeRatio), (int)(tableLayoutPanelPidParas.Size.Height * double_height));
@@ -183,7 +182,7 @@ namespace SpeedGovernorConfiguration
             IndicatorWidgetPWM.ZoomScale = IndicatorWidgetPWM.ZoomScale * double_height;
             IndicatorWidgetPWM.Size = new Size((int)(IndicatorWidgetPWM.Size.Width * sizeRatio), (int)(IndicatorWidgetPWM.Size.Height * double_height));
             indicatorWidgetMasterEgt.ZoomScale = indicatorWidgetMasterEgt.ZoomScale * double_height;
-            indicatorWidgetSlaveEgt.Size = new Size((int)(indicatorWidgetSlaveEgt.Size.Width * sizeRatio), (int)(indicatorWidgetSlaveEgt.Size.Height * double_height));
+            indicatorWidgetMasterEgt.Size = new Size((int)(indicatorWidgetMasterEgt.Size.Width * sizeRatio), (int)(indicatorWidgetMasterEgt.Size.Height * double_height));
             indicatorWidgetSlaveEgt.ZoomScale = indicatorWidgetSlaveEgt.ZoomScale * double_height;
             indicatorWidgetSlaveEgt.Size = new Size((int)(indicatorWidgetSlaveEgt.Size.Width * sizeRatio), (int)(indicatorWidgetSlaveEgt.Size.Height * double_height));
             indicatorWidgetMasterActuPos0.ZoomScale = indicatorWidgetMasterActuPos0.ZoomScale * double_height;
@@ -361,9 +360,7 @@ namespace SpeedGovernorConfiguration
                 textBoxRequestedSpeed1.Size = new Size((int)(textBoxRequestedSpeed1.Size.Width * sizeRatio), textBoxRequestedSpeed1.Size.Height);
 
                 textBoxSpeedControlVoltage1.Font = new Font("Microsoft Sans Serif", fontSizeMax.Width, FontStyle.Bold, GraphicsUnit.Point, ((Byte)(0)));
-                // The width is taken from textBoxSpeedControlVoltage, which was already scaled
-                // once above.
-                textBoxSpeedControlVoltage1.Size = new Size((int)(textBoxSpeedControlVoltage.Size.Width * sizeRatio), textBoxSpeedControlVoltage.Size.Height);
+                textBoxSpeedControlVoltage1.Size = new Size((int)(textBoxSpeedControlVoltage1.Size.Width * sizeRatio), textBoxSpeedControlVoltage1.Size.Height);
             }
 
             indicatorWidget_Speed.ZoomScale = indicatorWidget_Speed.ZoomScale * double_height;

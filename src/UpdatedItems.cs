@@ -56,8 +56,8 @@ namespace SpeedGovernorConfiguration
         public static string[] WrittenMessages = new string[40];
 
         /// <summary>
-        /// Controller type 1000 relabels the PID and slave/EGT slots, but the common assignments
-        /// after the branch overwrite entries 18 to 29 again.
+        /// Controller type 1000 relabels the PID and slave/EGT slots; the common assignments after
+        /// the branch leave its entries 20 to 29 as they are.
         /// </summary>
         public static void InitWrittenMeassages(int controllerType)
         {
@@ -108,19 +108,22 @@ namespace SpeedGovernorConfiguration
                 WrittenMessages[PidIntegrator1Write] = "PID integrator 1";
                 WrittenMessages[PidGain1Write] = "PID gain 1";
             }
-            // Runs for every controller type and replaces any earlier label for the same index.
+            // Runs for every controller type; entries 20 to 29 keep the labels of type 1000.
             WrittenMessages[CurrentLimitWrite] = "Current limit";
             WrittenMessages[PidLoopTimeWrite] = "PID loop time";
-            WrittenMessages[SlaveActuatorGainWrite] = "Slave actuator gain";
-            WrittenMessages[SlaveActuatorIntWrite] = "Slave actuator integer";
-            WrittenMessages[SlaveActuatorDerWrite] = "Slave actuator derivative";
-            WrittenMessages[SlaveEgtGainWrite] = "Slave EGT gain";
-            WrittenMessages[SlaveEgtIntWrite] = "Slave EGT integer";
-            WrittenMessages[SlaveEgtDerWrite] = "Slave EGT derivative";
-            WrittenMessages[MasterAcuatorOffsetWrite] = "Master actuator offset";
-            WrittenMessages[SlaveAcuatorOffsetWrite] = "Slave actuator offset";
-            WrittenMessages[EgtMasterOffsetWrite] = "EGT master offset";
-            WrittenMessages[EgtSlaveOffsetWrite] = "EGT slave offset";
+            if (controllerType != 1000)
+            {
+                WrittenMessages[SlaveActuatorGainWrite] = "Slave actuator gain";
+                WrittenMessages[SlaveActuatorIntWrite] = "Slave actuator integer";
+                WrittenMessages[SlaveActuatorDerWrite] = "Slave actuator derivative";
+                WrittenMessages[SlaveEgtGainWrite] = "Slave EGT gain";
+                WrittenMessages[SlaveEgtIntWrite] = "Slave EGT integer";
+                WrittenMessages[SlaveEgtDerWrite] = "Slave EGT derivative";
+                WrittenMessages[MasterAcuatorOffsetWrite] = "Master actuator offset";
+                WrittenMessages[SlaveAcuatorOffsetWrite] = "Slave actuator offset";
+                WrittenMessages[EgtMasterOffsetWrite] = "EGT master offset";
+                WrittenMessages[EgtSlaveOffsetWrite] = "EGT slave offset";
+            }
             WrittenMessages[EgtToleranceMaxWrite] = "EGT tolerance maximum";
             WrittenMessages[EgtToleranceMinWrite] = "EGT tolerance minimum";
             WrittenMessages[EgtControlStartWrite] = "EGT control start";

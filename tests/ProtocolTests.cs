@@ -32,6 +32,16 @@ namespace Tests
         }
 
         [Fact]
+        public void WrittenMessagesKeepTheLabelsOfControllerType1000()
+        {
+            UpdatedItems.InitWrittenMeassages(1000);
+            Assert.Equal("Droop", UpdatedItems.WrittenMessages[UpdatedItems.SlaveActuatorGainWrite]);
+            Assert.Equal("Direction setting", UpdatedItems.WrittenMessages[UpdatedItems.EgtSlaveOffsetWrite]);
+            UpdatedItems.InitWrittenMeassages(201);
+            Assert.Equal("EGT slave offset", UpdatedItems.WrittenMessages[UpdatedItems.EgtSlaveOffsetWrite]);
+        }
+
+        [Fact]
         public void RequestedItemLaysOutAReadRequestHighByteFirst()
         {
             Assert.Equal(new byte[] { 0, 3, 0x01, 0x2C, 0x00, 0x22, 0, 0 }, new RequestedItem(3, 300, 34, 56).ToByteArray());

@@ -168,6 +168,11 @@ namespace Tests
                     Assert.True(Ui.PumpUntil(() => lamp.On, 2000));
                     Assert.Equal("560", Ui.Get<TextBox>(main, "textBoxMasterEgt0").Text);
 
+                    // A block of seven words carries the cold junction temperature and no EGTs.
+                    main.OnInputRegisterChanged(new ushort[] { 0, 1500, 0, 0, 0, 0, 65526 });
+                    Assert.Equal("-10", Ui.Get<TextBox>(main, "textBoxColdJunctionTemp").Text);
+                    Assert.Equal("560", Ui.Get<TextBox>(main, "textBoxMasterEgt0").Text);
+
                     governor.Command("input 1 1500");
                     Assert.True(Ui.PumpUntil(() => Ui.Get<Label>(main, "labelOverSpeed").ForeColor == Color.Gray, 3000));
                     Assert.False(lamp.On);

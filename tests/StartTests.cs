@@ -72,6 +72,20 @@ namespace Tests
                 Assert.Equal("Enable Configuration", Ui.Get<ToolStripMenuItem>(main, "enableConfigurationToolStripMenuItem").Text);
                 Assert.False(Ui.Get<NumericUpDown>(main, "numericUpDownOverspeed").Enabled);
                 Assert.Equal(Path.GetDirectoryName(Application.ExecutablePath), main.applicationPath);
+                // Both panels are 25 high in the designer and are scaled by the same factor.
+                Assert.Equal(Ui.Get<Control>(main, "tableLayoutPanelLoadCurrentDisplay").Height, Ui.Get<Control>(main, "tableLayoutPanelPeriodDiff").Height);
+
+                // Started from another folder, the program still finds its data files.
+                string bin = Directory.GetCurrentDirectory();
+                Directory.SetCurrentDirectory(Path.GetTempPath());
+                try
+                {
+                    new Main().Dispose();
+                }
+                finally
+                {
+                    Directory.SetCurrentDirectory(bin);
+                }
             }
             finally
             {
