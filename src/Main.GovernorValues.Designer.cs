@@ -1,6 +1,6 @@
 namespace SpeedGovernorConfiguration {
     public partial class Main {
-        void InitializeComponentPart5() {
+        void InitializeGovernorValues() {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Main));
             this.numericUpDownSpeedTimeFs.KeyUp += new System.Windows.Forms.KeyEventHandler(this.numericUpDownBox_KeyUp);
             this.numericUpDownSpeedTimeFs.Leave += new System.EventHandler(this.numericUpDownBox_Leave);

@@ -2,7 +2,7 @@ namespace SpeedGovernorConfiguration
 {
     partial class Main
     {
-        private void InitializeComponentPart4()
+        private void InitializeOptions()
         {
             this.LabelDroop.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.LabelDroop.Location = new System.Drawing.Point(122, 194);

@@ -10,7 +10,7 @@ namespace SpeedGovernorConfiguration
 
     public partial class Main
     {
-        private void InitializeComponentPart6()
+        private void InitializeSlavePidAndSpeedHistory()
         {
 			System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Main));
 			System.Windows.Forms.DataVisualization.Charting.ChartArea chartArea1 = new System.Windows.Forms.DataVisualization.Charting.ChartArea();

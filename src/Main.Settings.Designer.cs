@@ -6,7 +6,7 @@ namespace SpeedGovernorConfiguration
         /// Required method for Designer support - do not modify
         /// the contents of this method with the code editor.
         /// </summary>
-        private void InitializeComponentPart3()
+        private void InitializeSettings()
         {
             // 
             // labelEGTMasterOffset

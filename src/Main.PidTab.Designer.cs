@@ -4,7 +4,7 @@ namespace SpeedGovernorConfiguration
     {
         #region Main initialization
 
-        private void InitializeComponentPart2()
+        private void InitializePidTab()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Main));
 

@@ -920,11 +920,11 @@ namespace SpeedGovernorConfiguration
             this.indicatorWidgetDer1.Maximum = 100D;
             this.indicatorWidgetDer1.Minimum = 0D;
             this.indicatorWidgetDer1.Name = "indicatorWidgetDer1";
-            InitializeComponentPart2();
-            InitializeComponentPart3();
-            InitializeComponentPart4();
-            InitializeComponentPart5();
-            InitializeComponentPart6();
+            InitializePidTab();
+            InitializeSettings();
+            InitializeOptions();
+            InitializeGovernorValues();
+            InitializeSlavePidAndSpeedHistory();
         }
 
         #endregion //Methods
