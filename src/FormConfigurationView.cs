@@ -48,11 +48,11 @@ namespace SpeedGovernorConfiguration
         {
             // A fixed en-US culture makes the actuator offsets always print '.' as the decimal
             // separator. The other values use ToString() with the machine's current culture.
-            System.Globalization.CultureInfo cult_type = new System.Globalization.CultureInfo("en-us");
+            System.Globalization.CultureInfo culture = new System.Globalization.CultureInfo("en-us");
             // Text is only appended and never cleared. It relies on the box starting empty from
             // the designer and on Shown being raised only the first time the form is displayed.
             textBoxConfigParas.Text += "Controller type: " + _controllerType + System.Environment.NewLine;
-            textBoxConfigParas.Text += System.Environment.NewLine + "Firmware version: " + Main.ConvertDigitsToDouble(_firmwareVersion,2).ToString()+ System.Environment.NewLine;
+            textBoxConfigParas.Text += System.Environment.NewLine + "Firmware version: " + Main.ConvertDigitsToDouble(_firmwareVersion,2)+ System.Environment.NewLine;
 
             // Each setting is a 16-bit word stored high byte first, so word s sits in bytes s*2
             // and s*2+1. For example, bytes 0x01, 0x2C give 256 + 44 = 300. Integer division drops
@@ -116,27 +116,27 @@ namespace SpeedGovernorConfiguration
                     case 12:
                         // The gains go through Main.ConvertDigitsToDouble with 1 as the second
                         // argument, where the firmware version uses 2.
-                        textBoxConfigParas.Text += System.Environment.NewLine + "Position PID 1 derivative: " + Main.ConvertDigitsToDouble((_parameters[s * 2] << 8) + _parameters[s * 2 + 1],1).ToString() + System.Environment.NewLine;
+                        textBoxConfigParas.Text += System.Environment.NewLine + "Position PID 1 derivative: " + Main.ConvertDigitsToDouble((_parameters[s * 2] << 8) + _parameters[s * 2 + 1],1) + System.Environment.NewLine;
                         
                         break;
                     case 13:
-                        textBoxConfigParas.Text += System.Environment.NewLine + "Position PID 1 integrator: " + Main.ConvertDigitsToDouble((_parameters[s * 2] << 8) + _parameters[s * 2 + 1], 1).ToString() + System.Environment.NewLine;
+                        textBoxConfigParas.Text += System.Environment.NewLine + "Position PID 1 integrator: " + Main.ConvertDigitsToDouble((_parameters[s * 2] << 8) + _parameters[s * 2 + 1], 1) + System.Environment.NewLine;
                         
                         break;
                     case 14:
-                        textBoxConfigParas.Text += System.Environment.NewLine + "Position PID 1 gain: " + Main.ConvertDigitsToDouble((_parameters[s * 2] << 8) + _parameters[s * 2 + 1], 1).ToString() + System.Environment.NewLine;
+                        textBoxConfigParas.Text += System.Environment.NewLine + "Position PID 1 gain: " + Main.ConvertDigitsToDouble((_parameters[s * 2] << 8) + _parameters[s * 2 + 1], 1) + System.Environment.NewLine;
                         
                         break;
                     case 15:
-                        textBoxConfigParas.Text += System.Environment.NewLine + "Speed PID 1 derivative: " +Main.ConvertDigitsToDouble((_parameters[s * 2] << 8)+ _parameters[s * 2 + 1],1).ToString() + System.Environment.NewLine;
+                        textBoxConfigParas.Text += System.Environment.NewLine + "Speed PID 1 derivative: " +Main.ConvertDigitsToDouble((_parameters[s * 2] << 8)+ _parameters[s * 2 + 1],1) + System.Environment.NewLine;
                        
                         break;
                     case 16:
-                        textBoxConfigParas.Text += System.Environment.NewLine + "Speed PID 1 integrator: " + Main.ConvertDigitsToDouble((_parameters[s * 2] << 8) + _parameters[s * 2 + 1], 1).ToString() + System.Environment.NewLine;
+                        textBoxConfigParas.Text += System.Environment.NewLine + "Speed PID 1 integrator: " + Main.ConvertDigitsToDouble((_parameters[s * 2] << 8) + _parameters[s * 2 + 1], 1) + System.Environment.NewLine;
                        
                         break;
                     case 17:
-                        textBoxConfigParas.Text += System.Environment.NewLine + "Speed PID 1 gain: " + Main.ConvertDigitsToDouble((_parameters[s * 2] << 8) + _parameters[s * 2 + 1], 1).ToString() + System.Environment.NewLine;
+                        textBoxConfigParas.Text += System.Environment.NewLine + "Speed PID 1 gain: " + Main.ConvertDigitsToDouble((_parameters[s * 2] << 8) + _parameters[s * 2 + 1], 1) + System.Environment.NewLine;
                        
                         break;
                     case 18:
@@ -148,70 +148,70 @@ namespace SpeedGovernorConfiguration
                        
                         break;
                     case 20:
-                        textBoxConfigParas.Text += System.Environment.NewLine + "Slave PID Gain: " + Main.ConvertDigitsToDouble((_parameters[s * 2] << 8) + _parameters[s * 2 + 1], 1).ToString() + System.Environment.NewLine;
+                        textBoxConfigParas.Text += System.Environment.NewLine + "Slave PID Gain: " + Main.ConvertDigitsToDouble((_parameters[s * 2] << 8) + _parameters[s * 2 + 1], 1) + System.Environment.NewLine;
                        
                         break;
                     case 21:
-                        textBoxConfigParas.Text += System.Environment.NewLine + "Slave PID integrator: " + Main.ConvertDigitsToDouble((_parameters[s * 2] << 8) + _parameters[s * 2 + 1], 1).ToString() + System.Environment.NewLine;
+                        textBoxConfigParas.Text += System.Environment.NewLine + "Slave PID integrator: " + Main.ConvertDigitsToDouble((_parameters[s * 2] << 8) + _parameters[s * 2 + 1], 1) + System.Environment.NewLine;
                         
                         break;
                     case 22:
-                        textBoxConfigParas.Text += System.Environment.NewLine + "Slave PID derivative: " + Main.ConvertDigitsToDouble((_parameters[s * 2] << 8) + _parameters[s * 2 + 1], 1).ToString() + System.Environment.NewLine;
+                        textBoxConfigParas.Text += System.Environment.NewLine + "Slave PID derivative: " + Main.ConvertDigitsToDouble((_parameters[s * 2] << 8) + _parameters[s * 2 + 1], 1) + System.Environment.NewLine;
                         
                         break;
                     case 23:
-                        textBoxConfigParas.Text += System.Environment.NewLine + "EGt PID gain: " + Main.ConvertDigitsToDouble((_parameters[s * 2] << 8) + _parameters[s * 2 + 1], 1).ToString() + System.Environment.NewLine;
+                        textBoxConfigParas.Text += System.Environment.NewLine + "EGt PID gain: " + Main.ConvertDigitsToDouble((_parameters[s * 2] << 8) + _parameters[s * 2 + 1], 1) + System.Environment.NewLine;
                         
                         break;
                     case 24:
-                        textBoxConfigParas.Text += System.Environment.NewLine + "EGT PID integrator: " +  Main.ConvertDigitsToDouble((_parameters[s * 2] << 8) + _parameters[s * 2 + 1], 1).ToString() + System.Environment.NewLine;
+                        textBoxConfigParas.Text += System.Environment.NewLine + "EGT PID integrator: " +  Main.ConvertDigitsToDouble((_parameters[s * 2] << 8) + _parameters[s * 2 + 1], 1) + System.Environment.NewLine;
                         
                         break;
                     case 25:
-                        textBoxConfigParas.Text += System.Environment.NewLine + "EGT PID derivative: " + Main.ConvertDigitsToDouble((_parameters[s * 2] << 8) + _parameters[s * 2 + 1], 1).ToString() + System.Environment.NewLine;
+                        textBoxConfigParas.Text += System.Environment.NewLine + "EGT PID derivative: " + Main.ConvertDigitsToDouble((_parameters[s * 2] << 8) + _parameters[s * 2 + 1], 1) + System.Environment.NewLine;
                         
                         break;
                     case 26:
                         // Offsets are signed 16-bit two's complement, so a word above 32767 has
                         // 65536 taken off. For example, 0xFF, 0xF6 is 65526, which becomes -10.
-                        Int32 d26 = ((_parameters[s * 2] << 8) + _parameters[s * 2 + 1]);
-                        if (d26 > 32767)
+                        Int32 masterActuatorOffset = ((_parameters[s * 2] << 8) + _parameters[s * 2 + 1]);
+                        if (masterActuatorOffset > 32767)
                         {
-                            d26 -= 65536;
+                            masterActuatorOffset -= 65536;
                         }
                         // The signed value is divided by 10 and printed with one decimal: -10
                         // shows as -1.0 and 25 as 2.5.
-                        textBoxConfigParas.Text += System.Environment.NewLine +"Master actuator offset: " + ((double)d26/10).ToString("F01",cult_type)  + System.Environment.NewLine;
+                        textBoxConfigParas.Text += System.Environment.NewLine +"Master actuator offset: " + ((double)masterActuatorOffset/10).ToString("F01",culture)  + System.Environment.NewLine;
 
                         break;
                     
                     case 27:
-                        Int32 d27 = ((_parameters[s * 2] << 8) + _parameters[s * 2 + 1]);
-                        if (d27 > 32767)
+                        Int32 slaveActuatorOffset = ((_parameters[s * 2] << 8) + _parameters[s * 2 + 1]);
+                        if (slaveActuatorOffset > 32767)
                         {
-                            d27 -= 65536;
+                            slaveActuatorOffset -= 65536;
                         }
-                        textBoxConfigParas.Text += System.Environment.NewLine +"Slave actuator offset: " + ((double)d27/10).ToString("F01", cult_type) + System.Environment.NewLine;
+                        textBoxConfigParas.Text += System.Environment.NewLine +"Slave actuator offset: " + ((double)slaveActuatorOffset/10).ToString("F01", culture) + System.Environment.NewLine;
                         
                         break;
                     case 28:
                         // This uses the same sign conversion as the actuator offsets, but prints a
                         // whole number with no scaling, so 0xFF, 0xFF shows -1.
-                        Int32 d28 = ((_parameters[s * 2] << 8) + _parameters[s * 2 + 1]);
-                        if (d28 > 32767)
+                        Int32 egtMasterOffset = ((_parameters[s * 2] << 8) + _parameters[s * 2 + 1]);
+                        if (egtMasterOffset > 32767)
                         {
-                            d28 -= 65536;
+                            egtMasterOffset -= 65536;
                         }
-                        textBoxConfigParas.Text += System.Environment.NewLine + "EGT master offset: " + d28.ToString(cult_type) + System.Environment.NewLine;
+                        textBoxConfigParas.Text += System.Environment.NewLine + "EGT master offset: " + egtMasterOffset.ToString(culture) + System.Environment.NewLine;
                         
                         break;
                     case 29:
-                        Int32 d29 = ((_parameters[s * 2] << 8) + _parameters[s * 2 + 1]);
-                        if (d29 > 32767)
+                        Int32 egtSlaveOffset = ((_parameters[s * 2] << 8) + _parameters[s * 2 + 1]);
+                        if (egtSlaveOffset > 32767)
                         {
-                            d29 -= 65536;
+                            egtSlaveOffset -= 65536;
                         }
-                        textBoxConfigParas.Text += System.Environment.NewLine +"EGT Slave offset: " + d29.ToString(cult_type) + System.Environment.NewLine;
+                        textBoxConfigParas.Text += System.Environment.NewLine +"EGT Slave offset: " + egtSlaveOffset.ToString(culture) + System.Environment.NewLine;
                         
                         break;
                     case 30:

@@ -35,8 +35,8 @@ namespace SpeedGovernorConfiguration
                 // The last constructor argument is an identifier that differs for each write (40
                 // and 41 here, 42 and 43 for a file load), which keeps the two halves of one block
                 // apart.
-                WrittenItem writtenItemTemp = new WrittenItem(Modbus.Function.PRESET_MULTIPLE_REGISTERS, 50, 
-                                                  UpdatedItems.MaxHoldingRegisterRequestLength, 40);
+                WrittenItem writtenItemTemp = new WrittenItem(Modbus.Function.PRESET_MULTIPLE_REGISTERS, UpdatedItems.HoldingRegisterStartId, 
+                                                  UpdatedItems.MaxHoldingRegisterRequestLength, UpdatedItems.RestoreStratUpValuesWrite);
                 // Payload layout is one byte count followed by each register as two bytes, high
                 // byte first. For example, 10 registers give a 21-byte array whose first byte is
                 // 20.
@@ -62,7 +62,7 @@ namespace SpeedGovernorConfiguration
                 ushort length = (ushort)(UpdatedItems.HoldingRegisterLength - UpdatedItems.MaxHoldingRegisterRequestLength);
                 WrittenItem writtenItemTemp2 =
                     new WrittenItem(Modbus.Function.PRESET_MULTIPLE_REGISTERS,
-                        (ushort)(50 + UpdatedItems.MaxHoldingRegisterRequestLength), length, 41);
+                        (ushort)(UpdatedItems.HoldingRegisterStartId + UpdatedItems.MaxHoldingRegisterRequestLength), length, UpdatedItems.RestoreStratUpValuesSecondWrite);
                 writtenItemTemp2.DataArray = new byte[2 * length + 1];
                 writtenItemTemp2.DataArray[0] = (byte)(length * 2);
                 for (int i = 0; i < length; i++)
@@ -85,8 +85,8 @@ namespace SpeedGovernorConfiguration
             {
                 // Short enough for a single request, so the whole block goes out in one write from
                 // address 50.
-                WrittenItem writtenItemTemp = new WrittenItem(Modbus.Function.PRESET_MULTIPLE_REGISTERS, 50, UpdatedItems.HoldingRegisterLength,
-                                                  40);
+                WrittenItem writtenItemTemp = new WrittenItem(Modbus.Function.PRESET_MULTIPLE_REGISTERS, UpdatedItems.HoldingRegisterStartId, UpdatedItems.HoldingRegisterLength,
+                                                  UpdatedItems.RestoreStratUpValuesWrite);
                 writtenItemTemp.DataArray = new byte[2 * UpdatedItems.HoldingRegisterLength + 1];
                 writtenItemTemp.DataArray[0] = (byte)(UpdatedItems.HoldingRegisterLength * 2);
                 for (int i = 0; i < UpdatedItems.HoldingRegisterLength; i++)
@@ -119,7 +119,7 @@ namespace SpeedGovernorConfiguration
 
             WrittenItem writtenItemTemp;
 
-            writtenItemTemp = new WrittenItem(Modbus.Function.PRESET_MULTIPLE_REGISTERS, 61, 1, 11);
+            writtenItemTemp = new WrittenItem(Modbus.Function.PRESET_MULTIPLE_REGISTERS, 61, 1, UpdatedItems.GearTeethWrite);
                 writtenItemTemp.DataArray = new byte[3];
                 writtenItemTemp.DataArray[0] = 2;
                 writtenItemTemp.DataArray[1] = (byte)(0xFF & positionMode);
@@ -175,7 +175,7 @@ namespace SpeedGovernorConfiguration
                     writer.WriteElementString("FirmwareVersion", _firmwareVersion.ToString());
 
                     writer.WriteStartElement("HoldingRegisters");
-                    writer.WriteElementString("StartAddress", ((UInt16)50).ToString());
+                    writer.WriteElementString("StartAddress", UpdatedItems.HoldingRegisterStartId.ToString());
                     writer.WriteElementString("Length", UpdatedItems.HoldingRegisterLength.ToString());
 
                     // Values are stored as a hex string of two bytes per register, high byte
@@ -283,7 +283,7 @@ namespace SpeedGovernorConfiguration
                                 // count the governor currently uses, and has exactly four hex
                                 // characters per register. The firmware version is read but not
                                 // compared.
-                                if (_controllerType != controllerType || 50 != configRegisterStartAddress ||
+                                if (_controllerType != controllerType || UpdatedItems.HoldingRegisterStartId != configRegisterStartAddress ||
                                     UpdatedItems.HoldingRegisterLength != configRegisterLength ||
                                     valueBytesString.Length != configRegisterLength * 4)
                                 {
@@ -299,8 +299,8 @@ namespace SpeedGovernorConfiguration
                                     if (UpdatedItems.HoldingRegisterLength > UpdatedItems.MaxHoldingRegisterRequestLength)
                                     {
                                         WrittenItem writtenItemTemp =
-                                            new WrittenItem(Modbus.Function.PRESET_MULTIPLE_REGISTERS, 50,
-                                                            UpdatedItems.MaxHoldingRegisterRequestLength, 42);
+                                            new WrittenItem(Modbus.Function.PRESET_MULTIPLE_REGISTERS, UpdatedItems.HoldingRegisterStartId,
+                                                            UpdatedItems.MaxHoldingRegisterRequestLength, UpdatedItems.ConfigurationWrite);
                                         writtenItemTemp.DataArray = new byte[2 * UpdatedItems.MaxHoldingRegisterRequestLength + 1];
                                         writtenItemTemp.DataArray[0] = (byte)(UpdatedItems.MaxHoldingRegisterRequestLength * 2);
                                         // The hex decoding is already high byte first, so the
@@ -323,7 +323,7 @@ namespace SpeedGovernorConfiguration
                                         ushort length = (ushort)(UpdatedItems.HoldingRegisterLength - UpdatedItems.MaxHoldingRegisterRequestLength);
                                         WrittenItem writtenItemTemp2 =
                                             new WrittenItem(Modbus.Function.PRESET_MULTIPLE_REGISTERS,
-                                                        (ushort)(50 + UpdatedItems.MaxHoldingRegisterRequestLength), length, 43);
+                                                        (ushort)(UpdatedItems.HoldingRegisterStartId + UpdatedItems.MaxHoldingRegisterRequestLength), length, UpdatedItems.ConfigurationSecondWrite);
                                         writtenItemTemp2.DataArray = new byte[2 * length + 1];
                                         writtenItemTemp2.DataArray[0] = (byte)(length * 2);
                                         for (int i = 0; i < length; i++)
@@ -342,8 +342,8 @@ namespace SpeedGovernorConfiguration
                                     else
                                     {
                                         WrittenItem writtenItemTemp =
-                                            new WrittenItem(Modbus.Function.PRESET_MULTIPLE_REGISTERS, 50, UpdatedItems.HoldingRegisterLength,
-                                                            42);
+                                            new WrittenItem(Modbus.Function.PRESET_MULTIPLE_REGISTERS, UpdatedItems.HoldingRegisterStartId, UpdatedItems.HoldingRegisterLength,
+                                                            UpdatedItems.ConfigurationWrite);
                                         writtenItemTemp.DataArray = new byte[2 * UpdatedItems.HoldingRegisterLength + 1];
                                         writtenItemTemp.DataArray[0] = (byte)(UpdatedItems.HoldingRegisterLength * 2);
                                         Byte[] tempRegistryValues = StringToByteArray(valueBytesString);
@@ -500,7 +500,7 @@ namespace SpeedGovernorConfiguration
         {
             NumericUpDown up = sender as NumericUpDown;
             // Control index 1 of a NumericUpDown is its text box.
-            if ((TextBox)up.Controls[1] == null) //If not set by user don't do anything
+            if (up.Controls[1] == null) //If not set by user don't do anything
                 return;
 
             UInt16 tag;
@@ -583,8 +583,8 @@ namespace SpeedGovernorConfiguration
                 // Each gauge tag maps to register 62 + tag (50 + 12 offset), and 12 + tag is used
                 // as the write identifier.
                 WrittenItem writtenItemTemp =
-                    new WrittenItem(Modbus.Function.PRESET_MULTIPLE_REGISTERS, (ushort)(tag + 50 + 12), 1,
-                                    12 + tag);
+                    new WrittenItem(Modbus.Function.PRESET_MULTIPLE_REGISTERS, (ushort)(tag + UpdatedItems.HoldingRegisterStartId + UpdatedItems.Der2), 1,
+                                    UpdatedItems.PidDerivative2Write + tag);
                 writtenItemTemp.DataArray = new byte[3];
                 writtenItemTemp.DataArray[0] = 2;
                 writtenItemTemp.DataArray[1] = (byte)(0xFF & (indValue >> 8));
@@ -656,7 +656,7 @@ namespace SpeedGovernorConfiguration
             timerIndicatorValueChange.Enabled = false;
 
             UInt16 writeValue = 0;
-            const UInt16 reg_adder = 50 + 12;
+            const UInt16 registerOffset = UpdatedItems.HoldingRegisterStartId + UpdatedItems.Der2;
 
             // Indices 6 and 7 have no gauge, so a button with one of them would send 0 to register
             // 68 or 69.
@@ -703,7 +703,7 @@ namespace SpeedGovernorConfiguration
             lock (UpdatedItems.WrittenItems.SyncRoot)
             {
                 WrittenItem writtenItemTemp =
-                    new WrittenItem(Modbus.Function.PRESET_MULTIPLE_REGISTERS, (ushort)(tag + reg_adder), 1, 12 + tag);
+                    new WrittenItem(Modbus.Function.PRESET_MULTIPLE_REGISTERS, (ushort)(tag + registerOffset), 1, UpdatedItems.PidDerivative2Write + tag);
                 writtenItemTemp.DataArray = new byte[3];
                 writtenItemTemp.DataArray[0] = 2;
                 writtenItemTemp.DataArray[1] = (byte)(0xFF & (writeValue >> 8));
@@ -986,7 +986,7 @@ namespace SpeedGovernorConfiguration
                                 if (!IsHex(valueBytesString) || 6 != state)
                                     continue;
 
-                                if (50 == configRegisterStartAddress &&
+                                if (UpdatedItems.HoldingRegisterStartId == configRegisterStartAddress &&
                                     valueBytesString.Length == configRegisterLength * 4)
                                 {
                                     Byte[] registerData = StringToByteArray(valueBytesString);
@@ -1030,7 +1030,7 @@ namespace SpeedGovernorConfiguration
             // Tags 0 to 2 are mutually exclusive: the clicked box keeps its state and the other
             // two are sent as cleared.
             Boolean extTrimChecked = true;
-            Boolean digialMode = true;
+            Boolean digitalMode = true;
             Boolean speedSelection = true;
 
             switch (tag)
@@ -1038,12 +1038,12 @@ namespace SpeedGovernorConfiguration
                 case 0:
                     if (!CheckBoxExtTrim.Checked)
                         extTrimChecked = false;
-                    digialMode = false;
+                    digitalMode = false;
                     speedSelection = false;
                     break;
                 case 1:
                     if (!CheckBoxDigitalMode.Checked)
-                        digialMode = false;
+                        digitalMode = false;
                     extTrimChecked = false;
                     speedSelection = false;
                     break;
@@ -1051,7 +1051,7 @@ namespace SpeedGovernorConfiguration
                     if (!CheckBoxSpeedSelection.Checked)
                         speedSelection = false;
                     extTrimChecked = false;
-                    digialMode = false;
+                    digitalMode = false;
                     break;
             }
 
@@ -1059,7 +1059,7 @@ namespace SpeedGovernorConfiguration
             // tags 8 and above share a bit field at register 83.
             if (tag < 5)
             {
-                WriteCheckBoxValues(extTrimChecked, digialMode, speedSelection);
+                WriteCheckBoxValues(extTrimChecked, digitalMode, speedSelection);
             }
             else if (tag < 8)
             {
@@ -1076,20 +1076,20 @@ namespace SpeedGovernorConfiguration
                 if (CheckBoxEnableOverride.Checked) writeValue += 8;
                 // Only the write identifier depends on the tag; all four boxes write the same
                 // register 83.
-                UInt16 index = 33;
+                UInt16 index = UpdatedItems.EgtControlEnableWrite;
                 switch (tag)
                 {
                     case 8:
-                        index = 33;
+                        index = UpdatedItems.EgtControlEnableWrite;
                         break;
                     case 9:
-                        index = 47;
+                        index = UpdatedItems.PositionFollowingWrite;
                         break;
                     case 10:
-                        index = 48;
+                        index = UpdatedItems.EgtDifferenceShutdownWrite;
                         break;
                     case 11:
-                        index = 49;
+                        index = UpdatedItems.OverrideEnableWrite;
                         break;
                 }
 

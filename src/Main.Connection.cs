@@ -462,15 +462,15 @@ namespace SpeedGovernorConfiguration
             }
             // Start time in milliseconds: DateTime ticks are 100 ns, so dividing by 10000 gives
             // ms, e.g. 12345670000 ticks become 1234567 ms.
-            _startTime = (decimal)DateTime.Now.Ticks / (decimal)10000;
+            _startTime = (decimal)DateTime.Now.Ticks / 10000;
             // Firmware version is shown with two decimals, e.g. 138 becomes "V 1.38" with a period
             // as the culture separator.
-            toolStripStatusLabelVersionValue.Text = "V " + System.Convert.ToString(ConvertDigitsToDouble(data[0], 2));
+            toolStripStatusLabelVersionValue.Text = "V " + ConvertDigitsToDouble(data[0], 2);
             _controllerTypeName = toolStripStatusLabelControllerTypeValue.Text;
             UpdatedItems.InitWrittenMeassages(_controllerType);
 
-            ((PerpetuumSoft.Instrumentation.Model.Label)((Element)IndicatorWidgetPWM.Instrument).GetByName("Label1")).Text = "RPM";
-            ((PerpetuumSoft.Instrumentation.Model.Label)((Element)indicatorWidget_Speed.Instrument).GetByName("Label1")).Text = "RPM";
+            ((PerpetuumSoft.Instrumentation.Model.Label)IndicatorWidgetPWM.Instrument.GetByName("Label1")).Text = "RPM";
+            ((PerpetuumSoft.Instrumentation.Model.Label)indicatorWidget_Speed.Instrument.GetByName("Label1")).Text = "RPM";
             LabelSpeed3.Text = "Speed 3";
             LabelSpeedDS.Text = "Speed trim DS";
             LabelSpeedFS.Text = "Speed trim FS";

@@ -59,11 +59,11 @@ namespace SpeedGovernorConfiguration
                 // Overspeed is clamped to at least 10. For example, a register value of 0 or 10
                 // shows as 10, and 2500 stays 2500. This also keeps the gauge maximum below at 210
                 // or more.
-                _overSpeed = dataArray[(int)UpdatedItems.overspeed] <= 10 ? 10 
-                    :dataArray[(int)UpdatedItems.overspeed];
+                _overSpeed = dataArray[UpdatedItems.overspeed] <= 10 ? 10 
+                    :dataArray[UpdatedItems.overspeed];
 
                 //Update widgets and text boxes
-                if (_numericUpDownBoxEditEnabled[(int)UpdatedItems.overspeed] == false)
+                if (_numericUpDownBoxEditEnabled[UpdatedItems.overspeed] == false)
                     numericUpDownOverspeed.Text = _overSpeed.ToString();
 
                 // Both gauges use the scale named "Scale1". GetByName is cast directly, so
@@ -77,26 +77,26 @@ namespace SpeedGovernorConfiguration
 
                 // Each box is overwritten only while the user is not editing it, so a periodic
                 // read never clobbers a value being typed.
-                if (_numericUpDownBoxEditEnabled[(int)UpdatedItems.StartPos] == false)
-                    numericUpDownStartPos.Text = dataArray[(int)UpdatedItems.StartPos].ToString();
+                if (_numericUpDownBoxEditEnabled[UpdatedItems.StartPos] == false)
+                    numericUpDownStartPos.Text = dataArray[UpdatedItems.StartPos].ToString();
 
-                if (_numericUpDownBoxEditEnabled[(int)UpdatedItems.SpeedRamp] == false)
-                    numericUpDownSpeedRamp.Text = dataArray[(int)UpdatedItems.SpeedRamp].ToString();
-                if (_numericUpDownBoxEditEnabled[(int)UpdatedItems.FuelRamp] == false)
-                    numericUpDownFuelRamp.Text = dataArray[(int)UpdatedItems.FuelRamp].ToString();
-                if (_numericUpDownBoxEditEnabled[(int)UpdatedItems.CrankTerm] == false)
-                    numericUpDownCrankTerm.Text = dataArray[(int)UpdatedItems.CrankTerm].ToString();
-                if (_numericUpDownBoxEditEnabled[(int)UpdatedItems.SpeedTimeFs] == false)
-                    numericUpDownSpeedTimeFs.Text = dataArray[(int)UpdatedItems.SpeedTimeFs].ToString();
-                if (_numericUpDownBoxEditEnabled[(int)UpdatedItems.SpeedTimeDs] == false)
-                    numericUpDownSpeedTimeDs.Text = dataArray[(int)UpdatedItems.SpeedTimeDs].ToString();
+                if (_numericUpDownBoxEditEnabled[UpdatedItems.SpeedRamp] == false)
+                    numericUpDownSpeedRamp.Text = dataArray[UpdatedItems.SpeedRamp].ToString();
+                if (_numericUpDownBoxEditEnabled[UpdatedItems.FuelRamp] == false)
+                    numericUpDownFuelRamp.Text = dataArray[UpdatedItems.FuelRamp].ToString();
+                if (_numericUpDownBoxEditEnabled[UpdatedItems.CrankTerm] == false)
+                    numericUpDownCrankTerm.Text = dataArray[UpdatedItems.CrankTerm].ToString();
+                if (_numericUpDownBoxEditEnabled[UpdatedItems.SpeedTimeFs] == false)
+                    numericUpDownSpeedTimeFs.Text = dataArray[UpdatedItems.SpeedTimeFs].ToString();
+                if (_numericUpDownBoxEditEnabled[UpdatedItems.SpeedTimeDs] == false)
+                    numericUpDownSpeedTimeDs.Text = dataArray[UpdatedItems.SpeedTimeDs].ToString();
 
-                if (_numericUpDownBoxEditEnabled[(int)UpdatedItems.IdleSpeed] == false)
-                    numericUpDownIdleSpeed.Text = dataArray[(int)UpdatedItems.IdleSpeed].ToString();
+                if (_numericUpDownBoxEditEnabled[UpdatedItems.IdleSpeed] == false)
+                    numericUpDownIdleSpeed.Text = dataArray[UpdatedItems.IdleSpeed].ToString();
 
 
-                if (_numericUpDownBoxEditEnabled[(int)UpdatedItems.Speed3] == false)
-                    numericUpDownSpeed3.Text = dataArray[(int)UpdatedItems.Speed3].ToString();
+                if (_numericUpDownBoxEditEnabled[UpdatedItems.Speed3] == false)
+                    numericUpDownSpeed3.Text = dataArray[UpdatedItems.Speed3].ToString();
 
                 //Show the maximum speed as the position of the PWM Indicator
                 IndicatorWidgetPWM.SliderName = "Slider4";
@@ -104,77 +104,77 @@ namespace SpeedGovernorConfiguration
                 IndicatorWidgetPWM.Value = _overSpeed;
                 indicatorWidget_Speed.Value = _overSpeed; 
 
-                if (_numericUpDownBoxEditEnabled[(int)UpdatedItems.Speed2] == false)
-                    numericUpDownSpeed2.Text = dataArray[(int)UpdatedItems.Speed2].ToString();
-                if (_numericUpDownBoxEditEnabled[(int)UpdatedItems.Speed1] == false)
-                    numericUpDownSpeed1.Text = dataArray[(int)UpdatedItems.Speed1].ToString();
+                if (_numericUpDownBoxEditEnabled[UpdatedItems.Speed2] == false)
+                    numericUpDownSpeed2.Text = dataArray[UpdatedItems.Speed2].ToString();
+                if (_numericUpDownBoxEditEnabled[UpdatedItems.Speed1] == false)
+                    numericUpDownSpeed1.Text = dataArray[UpdatedItems.Speed1].ToString();
 
                 // Only the low byte of this register holds the gear tooth count. For example,
                 // 0x0160 shows as 96.
-                if (_numericUpDownBoxEditEnabled[(int)UpdatedItems.gearteeth] == false)
-                    numericUpDownGearteeth.Text = (dataArray[(int)UpdatedItems.gearteeth] & 0xFF).ToString();
+                if (_numericUpDownBoxEditEnabled[UpdatedItems.gearteeth] == false)
+                    numericUpDownGearteeth.Text = (dataArray[UpdatedItems.gearteeth] & 0xFF).ToString();
 
                 // Widget Trackbar Update (4 widget)
-                textBoxDer2.Text = ConvertDigitsToDouble(dataArray[(int)UpdatedItems.Der2], 1);
+                textBoxDer2.Text = ConvertDigitsToDouble(dataArray[UpdatedItems.Der2], 1);
                 // The text box is always refreshed, but the trackbar is left alone while the user
                 // is dragging it. Index 0 to 5 pairs with Der2, Int2, Gain2, Der1, Int1, Gain1, in
                 // that order.
                 if (_widgetTrackbarChangeEnabled[0] == false)
                 {
-                    indicatorWidgetLedDer2.Value = dataArray[(int)UpdatedItems.Der2] / (double)10;
+                    indicatorWidgetLedDer2.Value = dataArray[UpdatedItems.Der2] / 10.0;
                     indicatorWidgetDer2.Value = indicatorWidgetLedDer2.Value;
                 }
 
-                textBoxInt2.Text = ConvertDigitsToDouble(dataArray[(int)UpdatedItems.Int2], 1);
+                textBoxInt2.Text = ConvertDigitsToDouble(dataArray[UpdatedItems.Int2], 1);
                 if (_widgetTrackbarChangeEnabled[1] == false)
                 {
-                    indicatorWidgetLedInt2.Value = dataArray[(int)UpdatedItems.Int2] / (double)10;
+                    indicatorWidgetLedInt2.Value = dataArray[UpdatedItems.Int2] / 10.0;
                     indicatorWidgetInt2.Value = indicatorWidgetLedInt2.Value;
                 }
 
-                textBoxGain2.Text = ConvertDigitsToDouble(dataArray[(int)UpdatedItems.Gain2], 1);
+                textBoxGain2.Text = ConvertDigitsToDouble(dataArray[UpdatedItems.Gain2], 1);
                 if (_widgetTrackbarChangeEnabled[2] == false)
                 {
-                    indicatorWidgetLedGain2.Value = dataArray[(int)UpdatedItems.Gain2] / (double)10;
+                    indicatorWidgetLedGain2.Value = dataArray[UpdatedItems.Gain2] / 10.0;
                     indicatorWidgetGain2.Value = indicatorWidgetLedGain2.Value;
                 }
 
-                textBoxDer1.Text = ConvertDigitsToDouble(dataArray[(int)UpdatedItems.Der1], 1);
+                textBoxDer1.Text = ConvertDigitsToDouble(dataArray[UpdatedItems.Der1], 1);
                 if (_widgetTrackbarChangeEnabled[3] == false)
                 {
-                    indicatorWidgetLedDer1.Value = dataArray[(int)UpdatedItems.Der1] / (double)10;
+                    indicatorWidgetLedDer1.Value = dataArray[UpdatedItems.Der1] / 10.0;
                     indicatorWidgetDer1.Value = indicatorWidgetLedDer1.Value;
                 }
 
-                textBoxInt1.Text = ConvertDigitsToDouble(dataArray[(int)UpdatedItems.Int1], 1);
+                textBoxInt1.Text = ConvertDigitsToDouble(dataArray[UpdatedItems.Int1], 1);
                 if (_widgetTrackbarChangeEnabled[4] == false)
                 {
-                    indicatorWidgetLedInt1.Value = dataArray[(int)UpdatedItems.Int1] / (double)10;
+                    indicatorWidgetLedInt1.Value = dataArray[UpdatedItems.Int1] / 10.0;
                     indicatorWidgetInt1.Value = indicatorWidgetLedInt1.Value;
                 }
 
-                textBoxGain1.Text = ConvertDigitsToDouble(dataArray[(int)UpdatedItems.Gain1], 1);
+                textBoxGain1.Text = ConvertDigitsToDouble(dataArray[UpdatedItems.Gain1], 1);
                 if (_widgetTrackbarChangeEnabled[5] == false)
                 {
-                    indicatorWidgetLedGain1.Value = dataArray[(int)UpdatedItems.Gain1] / (double)10;
+                    indicatorWidgetLedGain1.Value = dataArray[UpdatedItems.Gain1] / 10.0;
                     indicatorWidgetGain1.Value = indicatorWidgetLedGain1.Value;
                 }
                 // The current limit register packs two fields. The low byte is the limit, and the
                 // high byte holds the mode flags decoded below.
-                if (_numericUpDownBoxEditEnabled[(int)UpdatedItems.currentlimit] == false)
-                    numericUpDownCurrentLimit.Text = (dataArray[(int)UpdatedItems.currentlimit] & 0xff).ToString("0");
+                if (_numericUpDownBoxEditEnabled[UpdatedItems.currentlimit] == false)
+                    numericUpDownCurrentLimit.Text = (dataArray[UpdatedItems.currentlimit] & 0xff).ToString("0");
 
                 //Show the current limit as PWM Value
                 IndicatorWidgetPWM.SliderName = "Slider5";
-                IndicatorWidgetPWM.Value = dataArray[(int)UpdatedItems.currentlimit] & 0xff;
+                IndicatorWidgetPWM.Value = dataArray[UpdatedItems.currentlimit] & 0xff;
                 indicatorWidget_Speed.SliderName = "Slider5";
-                indicatorWidget_Speed.Value = dataArray[(int)UpdatedItems.currentlimit] & 0xff;
+                indicatorWidget_Speed.Value = dataArray[UpdatedItems.currentlimit] & 0xff;
 
                 // Flag bits in the high byte: bit 0 ExtTrim, bit 1 DigitalMode, bit 2
                 // SpeedSelection, bit 3 AdjActOut, bit 4 ThrottleToggle. Bits 5 and up select the
                 // frequency channel. For example, 0x2A00 gives selection 0x2A: DigitalMode and
                 // AdjActOut are set, and the channel is 1.
-                _speedSelection = (ushort)((dataArray[(int)UpdatedItems.currentlimit] >> 8) & 0xff);
+                _speedSelection = (ushort)((dataArray[UpdatedItems.currentlimit] >> 8) & 0xff);
 
                 // The first three mode checkboxes follow the register only for type 101 or when
                 // droop is off. With droop on for other types, they keep their current state.
@@ -413,8 +413,8 @@ namespace SpeedGovernorConfiguration
 
                 // PID loop time is read before the length check, so it must lie within the first
                 // 21 registers.
-                if (_numericUpDownBoxEditEnabled[(int)UpdatedItems.PidLoopTime] == false)
-                    numericUpDownPidLoopTime.Text = dataArray[(int)UpdatedItems.PidLoopTime].ToString();
+                if (_numericUpDownBoxEditEnabled[UpdatedItems.PidLoopTime] == false)
+                    numericUpDownPidLoopTime.Text = dataArray[UpdatedItems.PidLoopTime].ToString();
 
                 // Shorter blocks stop here. The third and fourth gain sets and the master offset
                 // need at least 27 registers.
@@ -424,57 +424,57 @@ namespace SpeedGovernorConfiguration
                 if (dataArray.Length >= 27)
                 {
                     // Widget Trackbar Update (4 widget)
-                    textBoxGain3.Text = ConvertDigitsToDouble(dataArray[(int)UpdatedItems.Gain3], 1);
+                    textBoxGain3.Text = ConvertDigitsToDouble(dataArray[UpdatedItems.Gain3], 1);
                     // The trackbar flags jump from 5 to 8. Indices 8 to 13 pair with Gain3, Int3,
                     // Der3, Gain4, Int4, Der4.
                     if (_widgetTrackbarChangeEnabled[8] == false)
                     {
-                        indicatorWidgetLedGain3.Value = dataArray[(int)UpdatedItems.Gain3] / (double)10;
+                        indicatorWidgetLedGain3.Value = dataArray[UpdatedItems.Gain3] / 10.0;
                         indicatorWidgetGain3.Value = indicatorWidgetLedGain3.Value;
                     }
 
-                    textBoxInt3.Text = ConvertDigitsToDouble(dataArray[(int)UpdatedItems.Int3], 1);
+                    textBoxInt3.Text = ConvertDigitsToDouble(dataArray[UpdatedItems.Int3], 1);
                     if (_widgetTrackbarChangeEnabled[9] == false)
                     {
-                        indicatorWidgetLedInt3.Value = dataArray[(int)UpdatedItems.Int3] / (double)10;
+                        indicatorWidgetLedInt3.Value = dataArray[UpdatedItems.Int3] / 10.0;
                         indicatorWidgetInt3.Value = indicatorWidgetLedInt3.Value;
                     }
 
-                    textBoxDer3.Text = ConvertDigitsToDouble(dataArray[(int)UpdatedItems.Der3], 1);
+                    textBoxDer3.Text = ConvertDigitsToDouble(dataArray[UpdatedItems.Der3], 1);
                     if (_widgetTrackbarChangeEnabled[10] == false)
                     {
-                        indicatorWidgetLedDer3.Value = dataArray[(int)UpdatedItems.Der3] / (double)10;
+                        indicatorWidgetLedDer3.Value = dataArray[UpdatedItems.Der3] / 10.0;
                         indicatorWidgetDer3.Value = indicatorWidgetLedDer3.Value;
                     }
 
-                    textBoxGain4.Text = ConvertDigitsToDouble(dataArray[(int)UpdatedItems.Gain4], 1);
+                    textBoxGain4.Text = ConvertDigitsToDouble(dataArray[UpdatedItems.Gain4], 1);
                     if (_widgetTrackbarChangeEnabled[11] == false)
                     {
-                        indicatorWidgetLedGain4.Value = dataArray[(int)UpdatedItems.Gain4] / (double)10;
+                        indicatorWidgetLedGain4.Value = dataArray[UpdatedItems.Gain4] / 10.0;
                         indicatorWidgetGain4.Value = indicatorWidgetLedGain4.Value;
                     }
 
-                    textBoxInt4.Text = ConvertDigitsToDouble(dataArray[(int)UpdatedItems.Int4], 1);
+                    textBoxInt4.Text = ConvertDigitsToDouble(dataArray[UpdatedItems.Int4], 1);
                     if (_widgetTrackbarChangeEnabled[12] == false)
                     {
-                        indicatorWidgetLedInt4.Value = dataArray[(int)UpdatedItems.Int4] / (double)10;
+                        indicatorWidgetLedInt4.Value = dataArray[UpdatedItems.Int4] / 10.0;
                         indicatorWidgetInt4.Value = indicatorWidgetLedInt4.Value;
                     }
 
-                    textBoxDer4.Text = ConvertDigitsToDouble(dataArray[(int)UpdatedItems.Der4], 1);
+                    textBoxDer4.Text = ConvertDigitsToDouble(dataArray[UpdatedItems.Der4], 1);
                     if (_widgetTrackbarChangeEnabled[13] == false)
                     {
-                        indicatorWidgetLedDer4.Value = dataArray[(int)UpdatedItems.Der4] / (double)10;
+                        indicatorWidgetLedDer4.Value = dataArray[UpdatedItems.Der4] / 10.0;
                         indicatorWidgetDer4.Value = indicatorWidgetLedDer4.Value;
                     }
                     // Values above 32767 are the two's-complement negatives. For example, 65526
                     // becomes -10 and then shows as -1.0.
-                    if (_numericUpDownBoxEditEnabled[(int)UpdatedItems.MasterActOffset] == false)
+                    if (_numericUpDownBoxEditEnabled[UpdatedItems.MasterActOffset] == false)
                     // masterActOffset signed
                         numericUpDownMasterActOffset.Text = 
-                            (dataArray[(int)UpdatedItems.MasterActOffset] > Int16.MaxValue
-                            ? ConvertDigitsToDouble(dataArray[(int)UpdatedItems.MasterActOffset]-65536,1)
-                            : ConvertDigitsToDouble(dataArray[(int)UpdatedItems.MasterActOffset], 1));
+                            (dataArray[UpdatedItems.MasterActOffset] > Int16.MaxValue
+                            ? ConvertDigitsToDouble(dataArray[UpdatedItems.MasterActOffset]-65536,1)
+                            : ConvertDigitsToDouble(dataArray[UpdatedItems.MasterActOffset], 1));
                 }
             }
         }
@@ -498,49 +498,49 @@ namespace SpeedGovernorConfiguration
                 // The start-up copy stops once the first block has frozen the snapshot, so both
                 // blocks freeze together only if the first block's counter decides it.
                 if (_startUpConfigRegisterSaved == false)
-                    Array.Copy(dataArray, 0, _startUpConfigRegisterValues, (int)UpdatedItems.MaxHoldingRegisterRequestLength, dataArray.Length);
-                Array.Copy(dataArray, 0, _configRegisterValuesToSave, (int)UpdatedItems.MaxHoldingRegisterRequestLength, dataArray.Length);
+                    Array.Copy(dataArray, 0, _startUpConfigRegisterValues, UpdatedItems.MaxHoldingRegisterRequestLength, dataArray.Length);
+                Array.Copy(dataArray, 0, _configRegisterValuesToSave, UpdatedItems.MaxHoldingRegisterRequestLength, dataArray.Length);
 
                 // The EGT fields exist only for types 200 and 201. For other types these controls
                 // are not refreshed.
                 if (_controllerType == 200 || _controllerType == 201)
                 {
                     // slaveActOffset signed
-                    if (_numericUpDownBoxEditEnabled[(int)UpdatedItems.SlvActOffset] == false)
+                    if (_numericUpDownBoxEditEnabled[UpdatedItems.SlvActOffset] == false)
                         numericUpDownSlaveActOffset.Text =
-                            (dataArray[(int)UpdatedItems.SlvActOffset - (int)UpdatedItems.MaxHoldingRegisterRequestLength] > Int16.MaxValue
-                            ? ConvertDigitsToDouble(dataArray[(int)UpdatedItems.SlvActOffset - (int)UpdatedItems.MaxHoldingRegisterRequestLength] - 65536, 1)
-                            : ConvertDigitsToDouble(dataArray[(int)UpdatedItems.SlvActOffset - (int)UpdatedItems.MaxHoldingRegisterRequestLength], 1));
+                            (dataArray[UpdatedItems.SlvActOffset - UpdatedItems.MaxHoldingRegisterRequestLength] > Int16.MaxValue
+                            ? ConvertDigitsToDouble(dataArray[UpdatedItems.SlvActOffset - UpdatedItems.MaxHoldingRegisterRequestLength] - 65536, 1)
+                            : ConvertDigitsToDouble(dataArray[UpdatedItems.SlvActOffset - UpdatedItems.MaxHoldingRegisterRequestLength], 1));
                     // masterEgtOffset signed
-                    if (_numericUpDownBoxEditEnabled[(int)UpdatedItems.MasterEGTOffset] == false)
+                    if (_numericUpDownBoxEditEnabled[UpdatedItems.MasterEGTOffset] == false)
                         numericUpDownEGTMasterOffset.Text =
-                            (dataArray[(int)UpdatedItems.MasterEGTOffset - (int)UpdatedItems.MaxHoldingRegisterRequestLength]  > Int16.MaxValue)
-                            ? (dataArray[(int)UpdatedItems.MasterEGTOffset - (int)UpdatedItems.MaxHoldingRegisterRequestLength] - 65536).ToString()
-                            : dataArray[(int)UpdatedItems.MasterEGTOffset - (int)UpdatedItems.MaxHoldingRegisterRequestLength].ToString();
+                            (dataArray[UpdatedItems.MasterEGTOffset - UpdatedItems.MaxHoldingRegisterRequestLength]  > Int16.MaxValue)
+                            ? (dataArray[UpdatedItems.MasterEGTOffset - UpdatedItems.MaxHoldingRegisterRequestLength] - 65536).ToString()
+                            : dataArray[UpdatedItems.MasterEGTOffset - UpdatedItems.MaxHoldingRegisterRequestLength].ToString();
                     // slaveEgtOffset signed
-                    if (_numericUpDownBoxEditEnabled[(int)UpdatedItems.SlvEGTOffset] == false)
+                    if (_numericUpDownBoxEditEnabled[UpdatedItems.SlvEGTOffset] == false)
                         numericUpDownEGTSlaveOffset.Text =
-                            (dataArray[(int)UpdatedItems.SlvEGTOffset - (int)UpdatedItems.MaxHoldingRegisterRequestLength] > Int16.MaxValue)
-                            ? (dataArray[(int)UpdatedItems.SlvEGTOffset - (int)UpdatedItems.MaxHoldingRegisterRequestLength] - 65536).ToString()
-                            : dataArray[(int)UpdatedItems.SlvEGTOffset - (int)UpdatedItems.MaxHoldingRegisterRequestLength].ToString();
+                            (dataArray[UpdatedItems.SlvEGTOffset - UpdatedItems.MaxHoldingRegisterRequestLength] > Int16.MaxValue)
+                            ? (dataArray[UpdatedItems.SlvEGTOffset - UpdatedItems.MaxHoldingRegisterRequestLength] - 65536).ToString()
+                            : dataArray[UpdatedItems.SlvEGTOffset - UpdatedItems.MaxHoldingRegisterRequestLength].ToString();
                     // egtTolMax signed
-                    if (_numericUpDownBoxEditEnabled[(int)UpdatedItems.EgtTolMax] == false)
+                    if (_numericUpDownBoxEditEnabled[UpdatedItems.EgtTolMax] == false)
                         numericUpDownEGTTolMax.Text =
-                            (dataArray[(int)UpdatedItems.EgtTolMax - (int)UpdatedItems.MaxHoldingRegisterRequestLength] > Int16.MaxValue)
-                            ? (dataArray[(int)UpdatedItems.EgtTolMax - (int)UpdatedItems.MaxHoldingRegisterRequestLength] - 65536).ToString()
-                            : dataArray[(int)UpdatedItems.EgtTolMax - (int)UpdatedItems.MaxHoldingRegisterRequestLength].ToString();
+                            (dataArray[UpdatedItems.EgtTolMax - UpdatedItems.MaxHoldingRegisterRequestLength] > Int16.MaxValue)
+                            ? (dataArray[UpdatedItems.EgtTolMax - UpdatedItems.MaxHoldingRegisterRequestLength] - 65536).ToString()
+                            : dataArray[UpdatedItems.EgtTolMax - UpdatedItems.MaxHoldingRegisterRequestLength].ToString();
                     // egtTolMin signed
-                    if (_numericUpDownBoxEditEnabled[(int)UpdatedItems.EgtTolMin] == false)
+                    if (_numericUpDownBoxEditEnabled[UpdatedItems.EgtTolMin] == false)
                         numericUpDownEGTTolMin.Text =
-                            (dataArray[(int)UpdatedItems.EgtTolMin - (int)UpdatedItems.MaxHoldingRegisterRequestLength] > Int16.MaxValue)
-                            ? (dataArray[(int)UpdatedItems.EgtTolMin - (int)UpdatedItems.MaxHoldingRegisterRequestLength] - 65536).ToString()
-                            : dataArray[(int)UpdatedItems.EgtTolMin - (int)UpdatedItems.MaxHoldingRegisterRequestLength].ToString();
+                            (dataArray[UpdatedItems.EgtTolMin - UpdatedItems.MaxHoldingRegisterRequestLength] > Int16.MaxValue)
+                            ? (dataArray[UpdatedItems.EgtTolMin - UpdatedItems.MaxHoldingRegisterRequestLength] - 65536).ToString()
+                            : dataArray[UpdatedItems.EgtTolMin - UpdatedItems.MaxHoldingRegisterRequestLength].ToString();
                     // The EGT control start and the EGT enable flag are unsigned and shown as
                     // read. Bit 0 of egtControl turns EGT control on.
-                    if (_numericUpDownBoxEditEnabled[(int)UpdatedItems.egtControlStart] == false)
-                        numericUpDownEGTControlStart.Text = dataArray[(int)UpdatedItems.egtControlStart - (int)UpdatedItems.MaxHoldingRegisterRequestLength].ToString();
+                    if (_numericUpDownBoxEditEnabled[UpdatedItems.egtControlStart] == false)
+                        numericUpDownEGTControlStart.Text = dataArray[UpdatedItems.egtControlStart - UpdatedItems.MaxHoldingRegisterRequestLength].ToString();
                     if (_checkBoxChangeEnabled[8] == false)
-                        CheckBoxEnableEgt.Checked = (dataArray[(int)UpdatedItems.egtControl - (int)UpdatedItems.MaxHoldingRegisterRequestLength] & 1) != 0;
+                        CheckBoxEnableEgt.Checked = (dataArray[UpdatedItems.egtControl - UpdatedItems.MaxHoldingRegisterRequestLength] & 1) != 0;
                 }
                 // `&` on two bools evaluates both sides. Type 201 also needs at least 11 registers
                 // in this block before its extra fields are read.
@@ -549,25 +549,25 @@ namespace SpeedGovernorConfiguration
                     // egtControl bits: 1 enables EGT, 2 is position following, 4 is shutdown on
                     // EGT difference, 8 enables override.
                     if (_checkBoxChangeEnabled[9] == false)
-                        CheckPositionFollowing.Checked = (dataArray[(int)UpdatedItems.egtControl - (int)UpdatedItems.MaxHoldingRegisterRequestLength] & 2) != 0;
+                        CheckPositionFollowing.Checked = (dataArray[UpdatedItems.egtControl - UpdatedItems.MaxHoldingRegisterRequestLength] & 2) != 0;
                     if (_checkBoxChangeEnabled[10] == false)
-                        CheckShutdownEGTDiff.Checked = (dataArray[(int)UpdatedItems.egtControl - (int)UpdatedItems.MaxHoldingRegisterRequestLength] & 4) != 0;
+                        CheckShutdownEGTDiff.Checked = (dataArray[UpdatedItems.egtControl - UpdatedItems.MaxHoldingRegisterRequestLength] & 4) != 0;
                     if (_checkBoxChangeEnabled[11] == false)
-                        CheckBoxEnableOverride.Checked = (dataArray[(int)UpdatedItems.egtControl - (int)UpdatedItems.MaxHoldingRegisterRequestLength] & 8) != 0;
-                    if (_numericUpDownBoxEditEnabled[(int)UpdatedItems.overrideTimer] == false)
-                        numericUpDownOverrideTime.Text = dataArray[(int)UpdatedItems.overrideTimer - (int)UpdatedItems.MaxHoldingRegisterRequestLength].ToString();
-                    if (_numericUpDownBoxEditEnabled[(int)UpdatedItems.overridePos] == false)
-                        numericUpDownOverridePosition.Text = dataArray[(int)UpdatedItems.overridePos - (int)UpdatedItems.MaxHoldingRegisterRequestLength].ToString();
-                    if (_numericUpDownBoxEditEnabled[(int)UpdatedItems.maxEGTDiff] == false)
-                        numericUpDownMaxEGTDiff.Text = dataArray[(int)UpdatedItems.maxEGTDiff - (int)UpdatedItems.MaxHoldingRegisterRequestLength].ToString();
-                    if (_numericUpDownBoxEditEnabled[(int)UpdatedItems.maxEGTDiffTime] == false)
-                        numericUpDownMaxEGTDiffTime.Text = dataArray[(int)UpdatedItems.maxEGTDiffTime - (int)UpdatedItems.MaxHoldingRegisterRequestLength].ToString();
-                    if (_numericUpDownBoxEditEnabled[(int)UpdatedItems.Maxperioddiff] == false)
-                        nMaxperioddiff.Text = dataArray[(int)UpdatedItems.Maxperioddiff - (int)UpdatedItems.MaxHoldingRegisterRequestLength].ToString();
+                        CheckBoxEnableOverride.Checked = (dataArray[UpdatedItems.egtControl - UpdatedItems.MaxHoldingRegisterRequestLength] & 8) != 0;
+                    if (_numericUpDownBoxEditEnabled[UpdatedItems.overrideTimer] == false)
+                        numericUpDownOverrideTime.Text = dataArray[UpdatedItems.overrideTimer - UpdatedItems.MaxHoldingRegisterRequestLength].ToString();
+                    if (_numericUpDownBoxEditEnabled[UpdatedItems.overridePos] == false)
+                        numericUpDownOverridePosition.Text = dataArray[UpdatedItems.overridePos - UpdatedItems.MaxHoldingRegisterRequestLength].ToString();
+                    if (_numericUpDownBoxEditEnabled[UpdatedItems.maxEGTDiff] == false)
+                        numericUpDownMaxEGTDiff.Text = dataArray[UpdatedItems.maxEGTDiff - UpdatedItems.MaxHoldingRegisterRequestLength].ToString();
+                    if (_numericUpDownBoxEditEnabled[UpdatedItems.maxEGTDiffTime] == false)
+                        numericUpDownMaxEGTDiffTime.Text = dataArray[UpdatedItems.maxEGTDiffTime - UpdatedItems.MaxHoldingRegisterRequestLength].ToString();
+                    if (_numericUpDownBoxEditEnabled[UpdatedItems.Maxperioddiff] == false)
+                        nMaxperioddiff.Text = dataArray[UpdatedItems.Maxperioddiff - UpdatedItems.MaxHoldingRegisterRequestLength].ToString();
                     // Max position difference is stored as tenths, so 35 shows as 3.5. The period
                     // difference is shown unscaled.
-                    if (_numericUpDownBoxEditEnabled[(int)UpdatedItems.MaxPosdiff] == false)
-                        nMaxPosdiff.Text = ConvertDigitsToDouble(dataArray[(int)UpdatedItems.MaxPosdiff - (int)UpdatedItems.MaxHoldingRegisterRequestLength], 1);
+                    if (_numericUpDownBoxEditEnabled[UpdatedItems.MaxPosdiff] == false)
+                        nMaxPosdiff.Text = ConvertDigitsToDouble(dataArray[UpdatedItems.MaxPosdiff - UpdatedItems.MaxHoldingRegisterRequestLength], 1);
                 }
 
             }

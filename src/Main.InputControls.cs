@@ -195,7 +195,7 @@ namespace SpeedGovernorConfiguration
             // and the cached name is cleared so the same image loads again later.
             if (groupBoxWiring.BackgroundImage != null)
             {
-                (groupBoxWiring.BackgroundImage).Dispose();
+                groupBoxWiring.BackgroundImage.Dispose();
                 groupBoxWiring.BackgroundImage = null;
                 currentImageName = "";
             }
@@ -417,14 +417,14 @@ namespace SpeedGovernorConfiguration
             {
                 return;
             }
-	        ushort uiData;
-            if (!ushort.TryParse(inputNumUpDown.Tag.ToString(), out uiData))
+	        ushort tag;
+            if (!ushort.TryParse(inputNumUpDown.Tag.ToString(), out tag))
             {
                 return;
             }
             // The edit flag keyed by tag marks this field as being edited, and it is cleared on
             // Leave on every path after the tag check.
-            _numericUpDownBoxEditEnabled[uiData] = true;
+            _numericUpDownBoxEditEnabled[tag] = true;
             _inputTextStore = inputTextBox.Text;
             inputTextBox.ForeColor = Color.Blue;
         }
@@ -440,8 +440,8 @@ namespace SpeedGovernorConfiguration
             {
                 return;
             }
-	        ushort uiData;
-            if (!ushort.TryParse(inputNumUpDown.Tag.ToString(), out uiData))
+	        ushort tag;
+            if (!ushort.TryParse(inputNumUpDown.Tag.ToString(), out tag))
             {
                 return;
             }
@@ -450,11 +450,11 @@ namespace SpeedGovernorConfiguration
             // from resending values.
             if (inputTextBox.Text.Equals(_inputTextStore) || inputTextBox.Text.Trim().Equals(""))
             {
-                _numericUpDownBoxEditEnabled[uiData] = false;
+                _numericUpDownBoxEditEnabled[tag] = false;
                 return;
             }
             NumericUpDownBoxRangeValidation(sender, true);
-            _numericUpDownBoxEditEnabled[uiData] = false;
+            _numericUpDownBoxEditEnabled[tag] = false;
         }
         private void numericUpDownBox_KeyPress(object sender, KeyPressEventArgs e)
         {
@@ -464,10 +464,10 @@ namespace SpeedGovernorConfiguration
             {
                 return;
             }
-	        ushort uiData;
+	        ushort tag;
             // Unlike Enter and Leave there is no null check on Tag here, so every control wired to
             // this handler needs a numeric Tag.
-            if (!ushort.TryParse(inputNumUpDown.Tag.ToString(), out uiData))
+            if (!ushort.TryParse(inputNumUpDown.Tag.ToString(), out tag))
             {
                 return;
             }
@@ -477,32 +477,32 @@ namespace SpeedGovernorConfiguration
             if (e.KeyChar == '\r')
             {
                 e.Handled = true;
-                if (_numericUpDownBoxMousedUp[uiData])
+                if (_numericUpDownBoxMousedUp[tag])
                 {
                     IndicatorWidgetPWM.Focus();
                 }
                 return;
             }
-            switch (uiData)
+            switch (tag)
             {
-                case 0://MaxCurrentLimit
-                    NumericTextValidationInteger(inputNumUpDown, e, IndicatorWidgetPWM, 4, ref _numericUpDownBoxMousedUp[uiData]);
+                case UpdatedItems.overspeed:
+                    NumericTextValidationInteger(inputNumUpDown, e, IndicatorWidgetPWM, 4, ref _numericUpDownBoxMousedUp[tag]);
                     break;
-                case 1://HighPwmLimit
-                case 2://LowPwmLimit
-                    NumericTextValidationInteger(inputNumUpDown, e, IndicatorWidgetPWM, 3, ref _numericUpDownBoxMousedUp[uiData]);
+                case UpdatedItems.StartPos:
+                case UpdatedItems.SpeedRamp:
+                    NumericTextValidationInteger(inputNumUpDown, e, IndicatorWidgetPWM, 3, ref _numericUpDownBoxMousedUp[tag]);
                     break;
-                case 3://UnloadedLimit
-                    NumericTextValidationInteger(inputNumUpDown, e, IndicatorWidgetPWM, 2, ref _numericUpDownBoxMousedUp[uiData]);
+                case UpdatedItems.FuelRamp:
+                    NumericTextValidationInteger(inputNumUpDown, e, IndicatorWidgetPWM, 2, ref _numericUpDownBoxMousedUp[tag]);
                     break;
-                case 4://CurrentLimit
-                case 5://Speed1
-                case 6://OverSpeedLimit
-                case 7://LowIdel1
-                case 8://LowIdel2
-                case 9://LowIdel3
-                case 10://LowIdel4
-                case 31://Speed5
+                case UpdatedItems.CrankTerm:
+                case UpdatedItems.SpeedTimeFs:
+                case UpdatedItems.SpeedTimeDs:
+                case UpdatedItems.IdleSpeed:
+                case UpdatedItems.Speed3:
+                case UpdatedItems.Speed2:
+                case UpdatedItems.Speed1:
+                case UpdatedItems.EgtTolMin:
 
                     #region NumericTextValidationInteger
                     // Same rules as NumericTextValidationInteger with a four-character limit,
@@ -537,18 +537,18 @@ namespace SpeedGovernorConfiguration
                     #endregion NumericTextValidationInteger
 
                     break;
-                case 11://MasterSlaveGearTeeth
-                case 18://SlaveSetbackSpeedPercent
-                case 19://SlaveActuatorOutput
-                case 28://MaxEGT
-                case 29://MaxEGT2
-                case 30://PosPid1Gain
-                case 32://MinEGT
-                case 34://ThrottleLoad1
-                case 35://PosPid2Gain
-                case 36://ThrottleLoad2
-                case 37://ThrottleLoad3
-                case 38://ThrottleLoad4
+                case UpdatedItems.gearteeth:
+                case UpdatedItems.currentlimit:
+                case UpdatedItems.PidLoopTime:
+                case UpdatedItems.MasterEGTOffset:
+                case UpdatedItems.SlvEGTOffset:
+                case UpdatedItems.EgtTolMax:
+                case UpdatedItems.egtControlStart:
+                case UpdatedItems.overrideTimer:
+                case UpdatedItems.overridePos:
+                case UpdatedItems.maxEGTDiff:
+                case UpdatedItems.maxEGTDiffTime:
+                case UpdatedItems.Maxperioddiff:
 
                     #region NumericTextValidationInteger
                     if (!char.IsControl(e.KeyChar) && !char.IsDigit(e.KeyChar) && e.KeyChar != '-')
@@ -576,21 +576,21 @@ namespace SpeedGovernorConfiguration
                     }
                     #endregion NumericTextValidationInteger
                     break;
-                case 12://OverSpeedGain1
-                case 13://OverSpeedGain2
-                case 14://OverSpeedGain3
-                case 15://OverSpeedGain4
-                case 16://IdleGain1
-                case 17://IdleGain2
-                case 20://SpeedPidGain1
-                case 21://SpeedPidGain2
-                case 22://SpeedPidGain3
-                case 23://SpeedPidGain4
-                case 24://PosPid3Gain
-                case 25://PosPid4Gain
-                case 26://Der
-                case 27://Der2
-                case 39://Temperature Delta
+                case UpdatedItems.Der2:
+                case UpdatedItems.Int2:
+                case UpdatedItems.Gain2:
+                case UpdatedItems.Der1:
+                case UpdatedItems.Int1:
+                case UpdatedItems.Gain1:
+                case UpdatedItems.Gain3:
+                case UpdatedItems.Int3:
+                case UpdatedItems.Der3:
+                case UpdatedItems.Gain4:
+                case UpdatedItems.Int4:
+                case UpdatedItems.Der4:
+                case UpdatedItems.MasterActOffset:
+                case UpdatedItems.SlvActOffset:
+                case UpdatedItems.MaxPosdiff:
                     // Fields with one decimal and up to four digits, three before the separator.
                     numericUpDownValidationDouble(inputNumUpDown, e, IndicatorWidgetPWM, 1, 4);
                     break;
@@ -604,9 +604,9 @@ namespace SpeedGovernorConfiguration
             bool returnKeyPressed = (e.KeyCode == Keys.Return);
             // The range check runs on every digit key so the tooltip appears while typing, but it
             // writes only on Return; the decimal key also triggers a check without writing.
-            if ((((((int)e.KeyCode) >= ((int)Keys.D0)) && (((int)e.KeyCode) <= ((int)Keys.D9))) || 
-                (((int)e.KeyCode) >= ((int)Keys.NumPad0)) && (((int)e.KeyCode) <= ((int)Keys.NumPad9)) ||
-                (e.KeyCode == Keys.Decimal)) | returnKeyPressed)
+            if (((e.KeyCode >= Keys.D0 && e.KeyCode <= Keys.D9) ||
+                (e.KeyCode >= Keys.NumPad0 && e.KeyCode <= Keys.NumPad9) ||
+                e.KeyCode == Keys.Decimal) | returnKeyPressed)
             {
                 NumericUpDownBoxRangeValidation(sender, returnKeyPressed);
             }
@@ -620,8 +620,8 @@ namespace SpeedGovernorConfiguration
             {
                 return false;
             }
-            ushort uiData;
-            if (!ushort.TryParse(inputNumUpDown.Tag.ToString(), out uiData))
+            ushort tag;
+            if (!ushort.TryParse(inputNumUpDown.Tag.ToString(), out tag))
             {
                 return false;
             }
@@ -631,9 +631,9 @@ namespace SpeedGovernorConfiguration
             bool isCheckBitValue  = false;
             bool isGearTeethData = false;
 
-            switch (uiData)
+            switch (tag)
             {
-                case 0://MaxCurrentLimit
+                case UpdatedItems.overspeed:
                     if (!short.TryParse(inputTextBox.Text, out number))
                     {
                         return false;
@@ -641,8 +641,8 @@ namespace SpeedGovernorConfiguration
                     rangeValid = number <= 4000 && (!(number < 10));
                     message = "The input value must be the range between 10 and 4000.";
                     break;
-                case 1://HighPwmLimit
-                case 2://LowPwmLimit
+                case UpdatedItems.StartPos:
+                case UpdatedItems.SpeedRamp:
                     if (!short.TryParse(inputTextBox.Text, out number))
                     {
                         return false;
@@ -650,7 +650,7 @@ namespace SpeedGovernorConfiguration
                     rangeValid = number <= 100 && (!(number < 0));
                     message = "The input value must be the range between 0 and 100.";
                     break;
-                case 3://UnloadedLimit
+                case UpdatedItems.FuelRamp:
                     if (!short.TryParse(inputTextBox.Text, out number))
                     {
                         return false;
@@ -658,7 +658,7 @@ namespace SpeedGovernorConfiguration
                     rangeValid = number <= 20 && (!(number < 0));
                     message = "The input value must be the range between 0 and 20.";
                     break;
-                case 4://CurrentLimit
+                case UpdatedItems.CrankTerm:
                     if (!short.TryParse(inputTextBox.Text, out number))
                     {
                         return false;
@@ -666,22 +666,21 @@ namespace SpeedGovernorConfiguration
                     rangeValid = number <= 2000 && (!(number < 0));
                     message = "The input value must be the range between 0 and 2000.";
                     break;
-                case 5://Speed1
-                case 7://LowIdel1
-                case 8://LowIdel2
-                case 9://LowIdel3
-                case 10://LowIdel4
+                case UpdatedItems.SpeedTimeFs:
+                case UpdatedItems.IdleSpeed:
+                case UpdatedItems.Speed3:
+                case UpdatedItems.Speed2:
+                case UpdatedItems.Speed1:
                     if (!short.TryParse(inputTextBox.Text, out number))
                     {
                         return false;
                     }
-                    // Speeds are capped at the current overspeed value, and the overspeed limit
-                    // itself at 10 below it, so _overSpeed must be loaded before these fields are
-                    // edited.
+                    // Speeds are capped at the current overspeed value, and speed time DS at 10
+                    // below it, so _overSpeed must be loaded before these fields are edited.
                     rangeValid = number <= _overSpeed && (!(number < 0));
                     message = "The input value must be the range between 0 and " + _overSpeed.ToString() + ".";
                     break;
-                case 6://OverSpeedLimit
+                case UpdatedItems.SpeedTimeDs:
                     if (!short.TryParse(inputTextBox.Text, out number))
                     {
                         return false;
@@ -689,7 +688,7 @@ namespace SpeedGovernorConfiguration
                     rangeValid = number <= (_overSpeed-10) && (!(number < 0));
                     message = "The input value must be the range between 0 and " + (_overSpeed - 10).ToString() + ".";
                     break;
-                case 11://MasterSlaveGearTeeth
+                case UpdatedItems.gearteeth:
                     if (!short.TryParse(inputTextBox.Text, out number))
                     {
                         return false;
@@ -698,8 +697,8 @@ namespace SpeedGovernorConfiguration
                     message = "The input value must be the range between 50 and 255.";
                     isGearTeethData = true;
                     break;
-                case 28://MaxEGT
-                case 29://MaxEGT2
+                case UpdatedItems.MasterEGTOffset:
+                case UpdatedItems.SlvEGTOffset:
                     if (!short.TryParse(inputTextBox.Text, out number))
                     {
                         return false;
@@ -707,8 +706,8 @@ namespace SpeedGovernorConfiguration
                     rangeValid = number <= 850 && (!(number < -50));
                     message = "The input value must be the range between -50 and 850.";
                     break;
-                case 30://PosPid1Gain
-                case 35://PosPid2Gain
+                case UpdatedItems.EgtTolMax:
+                case UpdatedItems.overridePos:
                     if (!short.TryParse(inputTextBox.Text, out number))
                     {
                         return false;
@@ -716,16 +715,16 @@ namespace SpeedGovernorConfiguration
                     rangeValid = number <= 100 && (!(number < 0));
                     message = "The input value must be the range between 0 and 100.";
                     break;
-                case 31://Speed5
+                case UpdatedItems.EgtTolMin:
                     if (!short.TryParse(inputTextBox.Text, out number))
                     {
                         return false;
                     }
-                    // Speed5 accepts only zero or negative values, from -100 to 0.
+                    // The EGT tolerance minimum accepts only zero or negative values, from -100 to 0.
                     rangeValid = number <= 0 && (!(number < -100));
                     message = "The input value must be the range between -100 and 0.";
                     break;
-                case 32://MinEGT
+                case UpdatedItems.egtControlStart:
                     if (!short.TryParse(inputTextBox.Text, out number))
                     {
                         return false;
@@ -733,18 +732,18 @@ namespace SpeedGovernorConfiguration
                     rangeValid = number <= 850 && (!(number < 0));
                     message = "The input value must be the range between 0 and 850.";
                     break;
-                case 12://OverSpeedGain1
-                case 13://OverSpeedGain2
-                case 14://OverSpeedGain3
-                case 15://OverSpeedGain4
-                case 16://IdleGain1
-                case 17://IdleGain2
-                case 20://SpeedPidGain1
-                case 21://SpeedPidGain2
-                case 22://SpeedPidGain3
-                case 23://SpeedPidGain4
-                case 24://PosPid3Gain
-                case 25://PosPid4Gain
+                case UpdatedItems.Der2:
+                case UpdatedItems.Int2:
+                case UpdatedItems.Gain2:
+                case UpdatedItems.Der1:
+                case UpdatedItems.Int1:
+                case UpdatedItems.Gain1:
+                case UpdatedItems.Gain3:
+                case UpdatedItems.Int3:
+                case UpdatedItems.Der3:
+                case UpdatedItems.Gain4:
+                case UpdatedItems.Int4:
+                case UpdatedItems.Der4:
                     // Gains with one decimal are scaled by ten before parsing, so "12.5" becomes
                     // 125 and "7" becomes 70; the 0 to 1000 check therefore means 0.0 to 100.0.
                     if (!short.TryParse(ConvertDoubleToIntegerDigits(inputTextBox.Text, 1), out number))
@@ -754,18 +753,18 @@ namespace SpeedGovernorConfiguration
                     rangeValid = number <= 1000 && (!(number < 0));
                     message = "The input value must be the range between 0.0 and 100.";
                     break;
-                case 26://Der
-                case 27://Der2
+                case UpdatedItems.MasterActOffset:
+                case UpdatedItems.SlvActOffset:
                     if (!short.TryParse(ConvertDoubleToIntegerDigits(inputTextBox.Text, 1), out number))
                     {
                         return false;
                     }
-                    // Derivative terms are signed and share the tenths scaling, so -1000 to 1000
+                    // Actuator offsets are signed and share the tenths scaling, so -1000 to 1000
                     // means -100.0 to 100.0.
                     rangeValid = number <= 1000 && (!(number < -1000));
                     message = "The input value must be the range between -100 and 100";
                     break;
-                case 18://SlaveSetbackSpeedPercent
+                case UpdatedItems.currentlimit:
                     if (!short.TryParse(inputTextBox.Text, out number))
                     {
                         return false;
@@ -774,7 +773,7 @@ namespace SpeedGovernorConfiguration
                     message = "The input value must be the range between 1 and 100.";
                     isCheckBitValue = true;
                     break;
-                case 19://SlaveActuatorOutput
+                case UpdatedItems.PidLoopTime:
                     if (!short.TryParse(inputTextBox.Text, out number))
                     {
                         return false;
@@ -782,9 +781,9 @@ namespace SpeedGovernorConfiguration
                     rangeValid = number <= 255 && (!(number < 0));
                     message = "The input value must be the range between 0 and 255.";
                     break;
-                case 34://ThrottleLoad1
-                case 36://ThrottleLoad2
-                case 37://ThrottleLoad3
+                case UpdatedItems.overrideTimer:
+                case UpdatedItems.maxEGTDiff:
+                case UpdatedItems.maxEGTDiffTime:
                     if (!short.TryParse(inputTextBox.Text, out number))
                     {
                         return false;
@@ -792,7 +791,7 @@ namespace SpeedGovernorConfiguration
                     rangeValid = number <= 999 && (!(number < 0));
                     message = "The input value must be the range between 0 and 999.";
                     break;
-                case 38://ThrottleLoad4
+                case UpdatedItems.Maxperioddiff:
                     if (!short.TryParse(inputTextBox.Text, out number))
                     {
                         return false;
@@ -800,7 +799,7 @@ namespace SpeedGovernorConfiguration
                     rangeValid = number <= 999 && (!(number < 0));
                     message = "The input value must be the range between 0 and 999.";
                     break;
-                case 39://Temperature Delta
+                case UpdatedItems.MaxPosdiff:
                     if (!short.TryParse(ConvertDoubleToIntegerDigits(inputTextBox.Text, 1), out number))
                     {
                         return false;
@@ -819,8 +818,8 @@ namespace SpeedGovernorConfiguration
             }
             if (rangeValid && write)
             {
-                // The slave setback percent is not written directly; it rewrites the option
-                // register instead, which reads the checkbox states and current limit again.
+                // The current limit is not written directly; it rewrites the option register
+                // instead, which reads the checkbox states and current limit again.
                 if (isCheckBitValue)
                 {
                     WriteCheckBoxValues(CheckBoxExtTrim.Checked, CheckBoxDigitalMode.Checked, CheckBoxSpeedSelection.Checked);
@@ -839,7 +838,7 @@ namespace SpeedGovernorConfiguration
                         // Register address is the field's tag plus 50, so tag 4 is written to
                         // register 54; the tag doubles as the item id, and the numeric ranges in
                         // the switch above must stay in step with these addresses.
-                        writtenItem = new WrittenItem(16, (ushort)(uiData + 50), 1, uiData);
+                        writtenItem = new WrittenItem(Modbus.Function.PRESET_MULTIPLE_REGISTERS, (ushort)(tag + UpdatedItems.HoldingRegisterStartId), 1, tag);
                         // The payload is a byte count of 2 followed by the value big-endian; a
                         // negative short is sent in two's complement, e.g. -50 becomes 0xFF, 0xCE.
                         writtenItem.DataArray = new byte[] { 2, (byte)(0xff & (number >> 8)), (byte)(0xff & number) };
@@ -913,15 +912,15 @@ namespace SpeedGovernorConfiguration
             {
                 return 0;
             }
-	        ushort uiData;
-            if (!ushort.TryParse(inputNumUpDown.Tag.ToString(), out uiData))
+	        ushort tag;
+            if (!ushort.TryParse(inputNumUpDown.Tag.ToString(), out tag))
             {
                 return 0;
             }
             if (e.KeyChar == '\r')
             {
                 e.Handled = true;
-                if (_numericUpDownBoxMousedUp[uiData])
+                if (_numericUpDownBoxMousedUp[tag])
                 {
                     focusObject.Focus();
                     return 0;
@@ -996,14 +995,14 @@ namespace SpeedGovernorConfiguration
             {
                 return;
             }
-	        ushort uiData;
-            if (!ushort.TryParse(inputNumUpDown.Tag.ToString(), out uiData))
+	        ushort tag;
+            if (!ushort.TryParse(inputNumUpDown.Tag.ToString(), out tag))
             {
                 return;
             }
             // Pressing the mouse clears the flag and releasing sets it, so Return moves focus away
             // only after a click inside the box has finished.
-            _numericUpDownBoxMousedUp[uiData] = false;
+            _numericUpDownBoxMousedUp[tag] = false;
         }
         private void numericUpDownBox_MouseUp(object sender, MouseEventArgs e)
         {
@@ -1012,12 +1011,12 @@ namespace SpeedGovernorConfiguration
             {
                 return;
             }
-	        ushort uiData;
-            if (!ushort.TryParse(inputNumUpDown.Tag.ToString(), out uiData))
+	        ushort tag;
+            if (!ushort.TryParse(inputNumUpDown.Tag.ToString(), out tag))
             {
                 return;
             }
-            _numericUpDownBoxMousedUp[uiData] = true;
+            _numericUpDownBoxMousedUp[tag] = true;
         }
 
         #endregion
@@ -1042,10 +1041,10 @@ namespace SpeedGovernorConfiguration
 
         private void WriteCheckBoxValues(bool extTrim, bool digitalMode, bool speedSelection)
         {
-	        ushort iData;
+	        ushort currentLimit;
             // Without a parsable unsigned current limit, nothing is queued, because that value
             // fills the second data byte.
-            if (!ushort.TryParse(numericUpDownCurrentLimit.Text, out iData))
+            if (!ushort.TryParse(numericUpDownCurrentLimit.Text, out currentLimit))
             {
                 return;
             }
@@ -1081,11 +1080,11 @@ namespace SpeedGovernorConfiguration
                 // Register 68 is the address for tag 18 under the same tag plus 50 rule, carrying
                 // the option bits in the high byte and the low byte of the current limit field in
                 // the low byte.
-                writtenItem = new WrittenItem(16, 68, 1, 18);
+                writtenItem = new WrittenItem(Modbus.Function.PRESET_MULTIPLE_REGISTERS, 68, 1, UpdatedItems.CurrentLimitWrite);
                 // Only the low eight bits of the current limit go out here, so a value above 255
                 // is sent truncated.
-                writtenItem.DataArray = new byte[] { 2, (byte)(0xff & (checkBoxValue)), 
-                                                        (byte)(0xff & (iData)) };
+                writtenItem.DataArray = new byte[] { 2, (byte)(0xff & checkBoxValue), 
+                                                        (byte)(0xff & currentLimit) };
                 UpdatedItems.WrittenItems.Enqueue(writtenItem);
             }
         }
@@ -1123,12 +1122,12 @@ namespace SpeedGovernorConfiguration
             {
                 return;
             }
-	        ushort uiData;
-            if (!ushort.TryParse(inputCheckBox.Tag.ToString(), out uiData))
+	        ushort tag;
+            if (!ushort.TryParse(inputCheckBox.Tag.ToString(), out tag))
             {
                 return;
             }
-            _checkBoxChangeEnabled[uiData] = true;
+            _checkBoxChangeEnabled[tag] = true;
         }
         private void checkBox_Leave(object sender, EventArgs e)
         {
@@ -1137,12 +1136,12 @@ namespace SpeedGovernorConfiguration
             {
                 return;
             }
-	        ushort uiData;
-            if (!ushort.TryParse(inputCheckBox.Tag.ToString(), out uiData))
+	        ushort tag;
+            if (!ushort.TryParse(inputCheckBox.Tag.ToString(), out tag))
             {
                 return;
             }
-            _checkBoxChangeEnabled[uiData] = false;
+            _checkBoxChangeEnabled[tag] = false;
         }
         private void WriteCheckBoxValuesEx(ushort registerSeq, ushort frequencyChannel)
         {

@@ -490,12 +490,12 @@ namespace SpeedGovernorConfiguration
         }
 
         // Event handler.
-        public void OnInputRegisterLscu(ushort[] dataArray)
+        public void OnInputRegisterLscuChanged(ushort[] dataArray)
         {
             // Check if we need to invoke back on the main thread.
             if (this.InvokeRequired)
             {
-                this.BeginInvoke(new BaseTerm.EventHandlerShortArray(this.OnInputRegisterLscu), dataArray);
+                this.BeginInvoke(new BaseTerm.EventHandlerShortArray(this.OnInputRegisterLscuChanged), dataArray);
             }
         }
 
@@ -608,19 +608,19 @@ namespace SpeedGovernorConfiguration
             CheckShutdownEGTDiff.Tag = (int)ControlTags.EnableShutdownEGTDiff;
             CheckBoxEnableOverride.Tag = (int)ControlTags.EnableOverride;
 
-            ((Control)indicatorWidgetDer2).Tag = (int)ControlTags.Der2Value;
-            ((Control)indicatorWidgetInt2).Tag = (int)ControlTags.Int2Value;
-            ((Control)indicatorWidgetGain2).Tag = (int)ControlTags.Gain2Value;
-            ((Control)indicatorWidgetDer1).Tag = (int)ControlTags.Der1Value;
-            ((Control)indicatorWidgetInt1).Tag = (int)ControlTags.Int1Value;
-            ((Control)indicatorWidgetGain1).Tag = (int)ControlTags.Gain1Value;
+            indicatorWidgetDer2.Tag = (int)ControlTags.Der2Value;
+            indicatorWidgetInt2.Tag = (int)ControlTags.Int2Value;
+            indicatorWidgetGain2.Tag = (int)ControlTags.Gain2Value;
+            indicatorWidgetDer1.Tag = (int)ControlTags.Der1Value;
+            indicatorWidgetInt1.Tag = (int)ControlTags.Int1Value;
+            indicatorWidgetGain1.Tag = (int)ControlTags.Gain1Value;
 
-            ((Control)indicatorWidgetGain3).Tag = (int)ControlTags.Gain3Value;
-            ((Control)indicatorWidgetInt3).Tag = (int)ControlTags.Int3Value;
-            ((Control)indicatorWidgetDer3).Tag = (int)ControlTags.Der3Value;
-            ((Control)indicatorWidgetGain4).Tag = (int)ControlTags.Gain4Value;
-            ((Control)indicatorWidgetInt4).Tag = (int)ControlTags.Int4Value;
-            ((Control)indicatorWidgetDer4).Tag = (int)ControlTags.Der4Value;
+            indicatorWidgetGain3.Tag = (int)ControlTags.Gain3Value;
+            indicatorWidgetInt3.Tag = (int)ControlTags.Int3Value;
+            indicatorWidgetDer3.Tag = (int)ControlTags.Der3Value;
+            indicatorWidgetGain4.Tag = (int)ControlTags.Gain4Value;
+            indicatorWidgetInt4.Tag = (int)ControlTags.Int4Value;
+            indicatorWidgetDer4.Tag = (int)ControlTags.Der4Value;
             // The up and down buttons have tags separate from their widgets, so a handler can tell
             // the parameter and the direction apart.
             buttonDer2Down.Tag = (int)ControlTags.Der2DownButton;

@@ -120,7 +120,7 @@ namespace SpeedGovernorConfiguration
             // Vertical scale factor against a 768-pixel design height. For example, a 1040-high
             // working area gives 1040 / 768 ≈ 1.354. Both factors use the working area, so a
             // taskbar shrinks them.
-            double double_height = (System.Windows.Forms.Screen.PrimaryScreen.WorkingArea.Size.Height) / 768.0;
+            double heightRatio = (System.Windows.Forms.Screen.PrimaryScreen.WorkingArea.Size.Height) / 768.0;
             // The two SizeF fields are two point sizes, not a width and height. Width is the size
             // for controls and Height is the size for group box captions.
             fontSizeMin = new SizeF(8.25F, 9.75F);
@@ -143,52 +143,52 @@ namespace SpeedGovernorConfiguration
             }
             #region main_form
             // main form
-            connectionToolStripMenuItem.Font = new Font("Segoe UI", fontSizeMax.Width, FontStyle.Regular, GraphicsUnit.Point, ((Byte)(0))); ;
-            setupToolStripMenuItem.Font = new Font("Segoe UI", fontSizeMax.Width, FontStyle.Regular, GraphicsUnit.Point, ((Byte)(0))); ;
-            helpToolStripMenuItem.Font = new Font("Segoe UI", fontSizeMax.Width, FontStyle.Regular, GraphicsUnit.Point, ((Byte)(0))); ;
-            aboutToolStripMenuItem.Font = new Font("Segoe UI", fontSizeMax.Width, FontStyle.Regular, GraphicsUnit.Point, ((Byte)(0))); ;
+            connectionToolStripMenuItem.Font = new Font("Segoe UI", fontSizeMax.Width, FontStyle.Regular, GraphicsUnit.Point, ((Byte)(0)));
+            setupToolStripMenuItem.Font = new Font("Segoe UI", fontSizeMax.Width, FontStyle.Regular, GraphicsUnit.Point, ((Byte)(0)));
+            helpToolStripMenuItem.Font = new Font("Segoe UI", fontSizeMax.Width, FontStyle.Regular, GraphicsUnit.Point, ((Byte)(0)));
+            aboutToolStripMenuItem.Font = new Font("Segoe UI", fontSizeMax.Width, FontStyle.Regular, GraphicsUnit.Point, ((Byte)(0)));
             tabPagesConfiguration.Font = new Font("Microsoft Sans Serif", fontSizeMax.Width, FontStyle.Bold, GraphicsUnit.Point, ((Byte)(0)));
             // The width is tied straight to the screen, 2 pixels short of it, rather than scaled
             // from the designer width.
-            tabPagesConfiguration.Size = new Size(System.Windows.Forms.Screen.PrimaryScreen.WorkingArea.Size.Width - 2, (int)(tabPagesConfiguration.Size.Height * double_height));
+            tabPagesConfiguration.Size = new Size(System.Windows.Forms.Screen.PrimaryScreen.WorkingArea.Size.Width - 2, (int)(tabPagesConfiguration.Size.Height * heightRatio));
             #endregion
             #region configuration_tabs_size
             //tableLayoutPanelMainConfig
-            tableLayoutPanelMainConfig.Size = new Size(System.Windows.Forms.Screen.PrimaryScreen.WorkingArea.Size.Width - 20, (int)(tableLayoutPanelMainConfig.Size.Height * double_height));
+            tableLayoutPanelMainConfig.Size = new Size(System.Windows.Forms.Screen.PrimaryScreen.WorkingArea.Size.Width - 20, (int)(tableLayoutPanelMainConfig.Size.Height * heightRatio));
             //resizing first tab
             //need to make sure when any tab which is not main congiguration tab is selected the tableLayoutPanelMainConfig does'nt
             //go out of screen because of a tap which has a longer tableLayoutPanelMainConfig size
 
-            tableLayoutPanelGovValPic.Size = new Size((int)(tableLayoutPanelGovValPic.Size.Width * sizeRatio), (int)(tableLayoutPanelGovValPic.Size.Height * double_height));
-            tableLayoutPanelOptions.Size = new Size((int)(tableLayoutPanelOptions.Size.Width * sizeRatio), (int)(tableLayoutPanelOptions.Size.Height * double_height));
-            tableLayoutPanelSpeedAndOptions.Size = new Size((int)(tableLayoutPanelSpeedAndOptions.Size.Width * sizeRatio), (int)(tableLayoutPanelSpeedAndOptions.Size.Height * double_height));
-            tableLayoutPanelOptionsNumerics.Size = new Size((int)(tableLayoutPanelOptionsNumerics.Size.Width * sizeRatio), (int)(tableLayoutPanelOptionsNumerics.Size.Height * double_height));
-            tableLayoutPanelOptionsCheckBoxes.Size = new Size((int)(tableLayoutPanelOptionsCheckBoxes.Size.Width * sizeRatio), (int)(tableLayoutPanelOptionsCheckBoxes.Size.Height * double_height));
-            tableLayoutPanelPosModeLoadCur.Size = new Size((int)(tableLayoutPanelPosModeLoadCur.Size.Width * sizeRatio), (int)(tableLayoutPanelPosModeLoadCur.Size.Height * double_height));
-            tableLayoutPanelLoadCurrentDisplay.Size = new Size((int)(tableLayoutPanelLoadCurrentDisplay.Size.Width * sizeRatio), (int)(tableLayoutPanelLoadCurrentDisplay.Size.Height * double_height));
+            tableLayoutPanelGovValPic.Size = new Size((int)(tableLayoutPanelGovValPic.Size.Width * sizeRatio), (int)(tableLayoutPanelGovValPic.Size.Height * heightRatio));
+            tableLayoutPanelOptions.Size = new Size((int)(tableLayoutPanelOptions.Size.Width * sizeRatio), (int)(tableLayoutPanelOptions.Size.Height * heightRatio));
+            tableLayoutPanelSpeedAndOptions.Size = new Size((int)(tableLayoutPanelSpeedAndOptions.Size.Width * sizeRatio), (int)(tableLayoutPanelSpeedAndOptions.Size.Height * heightRatio));
+            tableLayoutPanelOptionsNumerics.Size = new Size((int)(tableLayoutPanelOptionsNumerics.Size.Width * sizeRatio), (int)(tableLayoutPanelOptionsNumerics.Size.Height * heightRatio));
+            tableLayoutPanelOptionsCheckBoxes.Size = new Size((int)(tableLayoutPanelOptionsCheckBoxes.Size.Width * sizeRatio), (int)(tableLayoutPanelOptionsCheckBoxes.Size.Height * heightRatio));
+            tableLayoutPanelPosModeLoadCur.Size = new Size((int)(tableLayoutPanelPosModeLoadCur.Size.Width * sizeRatio), (int)(tableLayoutPanelPosModeLoadCur.Size.Height * heightRatio));
+            tableLayoutPanelLoadCurrentDisplay.Size = new Size((int)(tableLayoutPanelLoadCurrentDisplay.Size.Width * sizeRatio), (int)(tableLayoutPanelLoadCurrentDisplay.Size.Height * heightRatio));
 
-            tableLayoutPanelPeriodDiff.Size = new Size((int)(tableLayoutPanelPeriodDiff.Size.Width * sizeRatio), (int)(tableLayoutPanelPeriodDiff.Size.Height * double_height));
-            tableLayoutPanelSpeedParas.Size = new Size((int)(tableLayoutPanelSpeedParas.Size.Width * sizeRatio), (int)(tableLayoutPanelSpeedParas.Size.Height * double_height));
-            tableLayoutPanelSettings.Size = new Size((int)(tableLayoutPanelSettings.Size.Width * sizeRatio), (int)(tableLayoutPanelSettings.Size.Height * double_height));
-            tableLayoutPanelPidParas.Size = new Size((int)(tableLayoutPanelPidParas.Size.Width * sizeRatio), (int)(tableLayoutPanelPidParas.Size.Height * double_height));
-            tableLayoutPanelReadings.Size = new Size((int)(tableLayoutPanelReadings.Size.Width * sizeRatio), (int)(tableLayoutPanelReadings.Size.Height * double_height));
-            tableLayoutPanelSlaveEgtPid.Size = new Size((int)(tableLayoutPanelSlaveEgtPid.Size.Width * sizeRatio), (int)(tableLayoutPanelSlaveEgtPid.Size.Height * double_height));
-            tableLayoutPanelSlaveActPid.Size = new Size((int)(tableLayoutPanelSlaveActPid.Size.Width * sizeRatio), (int)(tableLayoutPanelSlaveActPid.Size.Height * double_height));
-            tableLayoutPanelRadios.Size = new Size((int)(tableLayoutPanelRadios.Size.Width * sizeRatio), (int)(tableLayoutPanelRadios.Size.Height * double_height));
+            tableLayoutPanelPeriodDiff.Size = new Size((int)(tableLayoutPanelPeriodDiff.Size.Width * sizeRatio), (int)(tableLayoutPanelPeriodDiff.Size.Height * heightRatio));
+            tableLayoutPanelSpeedParas.Size = new Size((int)(tableLayoutPanelSpeedParas.Size.Width * sizeRatio), (int)(tableLayoutPanelSpeedParas.Size.Height * heightRatio));
+            tableLayoutPanelSettings.Size = new Size((int)(tableLayoutPanelSettings.Size.Width * sizeRatio), (int)(tableLayoutPanelSettings.Size.Height * heightRatio));
+            tableLayoutPanelPidParas.Size = new Size((int)(tableLayoutPanelPidParas.Size.Width * sizeRatio), (int)(tableLayoutPanelPidParas.Size.Height * heightRatio));
+            tableLayoutPanelReadings.Size = new Size((int)(tableLayoutPanelReadings.Size.Width * sizeRatio), (int)(tableLayoutPanelReadings.Size.Height * heightRatio));
+            tableLayoutPanelSlaveEgtPid.Size = new Size((int)(tableLayoutPanelSlaveEgtPid.Size.Width * sizeRatio), (int)(tableLayoutPanelSlaveEgtPid.Size.Height * heightRatio));
+            tableLayoutPanelSlaveActPid.Size = new Size((int)(tableLayoutPanelSlaveActPid.Size.Width * sizeRatio), (int)(tableLayoutPanelSlaveActPid.Size.Height * heightRatio));
+            tableLayoutPanelRadios.Size = new Size((int)(tableLayoutPanelRadios.Size.Width * sizeRatio), (int)(tableLayoutPanelRadios.Size.Height * heightRatio));
 
-            tableLayoutPanelGovenorValues.Size = new Size((int)(tableLayoutPanelGovenorValues.Size.Width * sizeRatio), (int)(tableLayoutPanelGovenorValues.Size.Height * double_height));
+            tableLayoutPanelGovenorValues.Size = new Size((int)(tableLayoutPanelGovenorValues.Size.Width * sizeRatio), (int)(tableLayoutPanelGovenorValues.Size.Height * heightRatio));
             // Gauges zoom by the height factor only, so their drawn scale follows vertical space
             // while the box width follows sizeRatio.
-            IndicatorWidgetPWM.ZoomScale = IndicatorWidgetPWM.ZoomScale * double_height;
-            IndicatorWidgetPWM.Size = new Size((int)(IndicatorWidgetPWM.Size.Width * sizeRatio), (int)(IndicatorWidgetPWM.Size.Height * double_height));
-            indicatorWidgetMasterEgt.ZoomScale = indicatorWidgetMasterEgt.ZoomScale * double_height;
-            indicatorWidgetMasterEgt.Size = new Size((int)(indicatorWidgetMasterEgt.Size.Width * sizeRatio), (int)(indicatorWidgetMasterEgt.Size.Height * double_height));
-            indicatorWidgetSlaveEgt.ZoomScale = indicatorWidgetSlaveEgt.ZoomScale * double_height;
-            indicatorWidgetSlaveEgt.Size = new Size((int)(indicatorWidgetSlaveEgt.Size.Width * sizeRatio), (int)(indicatorWidgetSlaveEgt.Size.Height * double_height));
-            indicatorWidgetMasterActuPos0.ZoomScale = indicatorWidgetMasterActuPos0.ZoomScale * double_height;
-            indicatorWidgetMasterActuPos0.Size = new Size((int)(indicatorWidgetMasterActuPos0.Size.Width * sizeRatio), (int)(indicatorWidgetMasterActuPos0.Size.Height * double_height));
-            indicatorWidgetSlaveActuPos0.ZoomScale = indicatorWidgetSlaveActuPos0.ZoomScale * double_height;
-            indicatorWidgetSlaveActuPos0.Size = new Size((int)(indicatorWidgetSlaveActuPos0.Size.Width * sizeRatio), (int)(indicatorWidgetSlaveActuPos0.Size.Height * double_height));
+            IndicatorWidgetPWM.ZoomScale = IndicatorWidgetPWM.ZoomScale * heightRatio;
+            IndicatorWidgetPWM.Size = new Size((int)(IndicatorWidgetPWM.Size.Width * sizeRatio), (int)(IndicatorWidgetPWM.Size.Height * heightRatio));
+            indicatorWidgetMasterEgt.ZoomScale = indicatorWidgetMasterEgt.ZoomScale * heightRatio;
+            indicatorWidgetMasterEgt.Size = new Size((int)(indicatorWidgetMasterEgt.Size.Width * sizeRatio), (int)(indicatorWidgetMasterEgt.Size.Height * heightRatio));
+            indicatorWidgetSlaveEgt.ZoomScale = indicatorWidgetSlaveEgt.ZoomScale * heightRatio;
+            indicatorWidgetSlaveEgt.Size = new Size((int)(indicatorWidgetSlaveEgt.Size.Width * sizeRatio), (int)(indicatorWidgetSlaveEgt.Size.Height * heightRatio));
+            indicatorWidgetMasterActuPos0.ZoomScale = indicatorWidgetMasterActuPos0.ZoomScale * heightRatio;
+            indicatorWidgetMasterActuPos0.Size = new Size((int)(indicatorWidgetMasterActuPos0.Size.Width * sizeRatio), (int)(indicatorWidgetMasterActuPos0.Size.Height * heightRatio));
+            indicatorWidgetSlaveActuPos0.ZoomScale = indicatorWidgetSlaveActuPos0.ZoomScale * heightRatio;
+            indicatorWidgetSlaveActuPos0.Size = new Size((int)(indicatorWidgetSlaveActuPos0.Size.Width * sizeRatio), (int)(indicatorWidgetSlaveActuPos0.Size.Height * heightRatio));
             // Only X is scaled, so the gauge shifts sideways with the wider layout while Y stays
             // at the designer value.
             indicatorWidgetMasterActuPos0.Location = new Point((int)(indicatorWidgetMasterActuPos0.Location.X * sizeRatio), indicatorWidgetMasterActuPos0.Location.Y);
@@ -363,7 +363,7 @@ namespace SpeedGovernorConfiguration
                 textBoxSpeedControlVoltage1.Size = new Size((int)(textBoxSpeedControlVoltage1.Size.Width * sizeRatio), textBoxSpeedControlVoltage1.Size.Height);
             }
 
-            indicatorWidget_Speed.ZoomScale = indicatorWidget_Speed.ZoomScale * double_height;
+            indicatorWidget_Speed.ZoomScale = indicatorWidget_Speed.ZoomScale * heightRatio;
             buttonGain1Down.Size = new Size((int)(buttonGain1Down.Size.Width * sizeRatio), buttonGain1Down.Size.Height);
             buttonGain1Up.Size = new Size((int)(buttonGain1Up.Size.Width * sizeRatio), buttonGain1Up.Size.Height);
             buttonInt1Down.Size = new Size((int)(buttonInt1Down.Size.Width * sizeRatio), buttonInt1Down.Size.Height);
@@ -389,10 +389,10 @@ namespace SpeedGovernorConfiguration
             buttonDer4Down.Size = new Size((int)(buttonDer4Down.Size.Width * sizeRatio), buttonDer4Down.Size.Height);
             buttonDer4Up.Size = new Size((int)(buttonDer4Up.Size.Width * sizeRatio), buttonDer4Up.Size.Height);
 
-            indicatorWidgetSlaveActuPos1.ZoomScale = indicatorWidgetSlaveActuPos1.ZoomScale * double_height;
-            indicatorWidgetSlaveActuPos1.Size = new Size((int)(indicatorWidgetSlaveActuPos1.Size.Width * sizeRatio), (int)(indicatorWidgetSlaveActuPos1.Size.Height * double_height));
-            indicatorWidgetSlaveEgt1.ZoomScale = indicatorWidgetSlaveEgt1.ZoomScale * double_height;
-            indicatorWidgetSlaveEgt1.Size = new Size((int)(indicatorWidgetSlaveEgt1.Size.Width * sizeRatio), (int)(indicatorWidgetSlaveEgt1.Size.Height * double_height));
+            indicatorWidgetSlaveActuPos1.ZoomScale = indicatorWidgetSlaveActuPos1.ZoomScale * heightRatio;
+            indicatorWidgetSlaveActuPos1.Size = new Size((int)(indicatorWidgetSlaveActuPos1.Size.Width * sizeRatio), (int)(indicatorWidgetSlaveActuPos1.Size.Height * heightRatio));
+            indicatorWidgetSlaveEgt1.ZoomScale = indicatorWidgetSlaveEgt1.ZoomScale * heightRatio;
+            indicatorWidgetSlaveEgt1.Size = new Size((int)(indicatorWidgetSlaveEgt1.Size.Width * sizeRatio), (int)(indicatorWidgetSlaveEgt1.Size.Height * heightRatio));
             // Called only after all sizes and fonts are final.
             InitializeControlTags();
 
@@ -432,7 +432,7 @@ namespace SpeedGovernorConfiguration
             BaseTerm.term.HoldingRegisterSecondPartChanged += OnHoldingRegisterSecondPartChanged;
             BaseTerm.term.InputRegisterChanged += OnInputRegisterChanged;
             BaseTerm.term.HoldingRegisterLscuChanged += OnHoldingRegisterLscuChanged;
-            BaseTerm.term.InputRegisterLscuChanged += OnInputRegisterLscu;
+            BaseTerm.term.InputRegisterLscuChanged += OnInputRegisterLscuChanged;
             BaseTerm.term.SaveLoadInfoChanged += OnSaveLoadInfoChanged;
 
         }

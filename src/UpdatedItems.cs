@@ -297,7 +297,7 @@ namespace SpeedGovernorConfiguration
 
 
                 // Function code 4 reads 6 input registers starting at address 50.
-                RequestedItems.Add(new RequestedItem(4,
+                RequestedItems.Add(new RequestedItem(Modbus.Function.READ_INPUT_REGISTERS,
                                                      InputRegisterStartId,
                                                      InputRegisterLength,
                                                      UpdatedItems.InputRegisterStart));
