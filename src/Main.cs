@@ -143,11 +143,11 @@ namespace SpeedGovernorConfiguration
             }
             #region main_form
             // main form
-            connectionToolStripMenuItem.Font = new Font("Segoe UI", fontSizeMax.Width, FontStyle.Regular, GraphicsUnit.Point, ((Byte)(0)));
-            setupToolStripMenuItem.Font = new Font("Segoe UI", fontSizeMax.Width, FontStyle.Regular, GraphicsUnit.Point, ((Byte)(0)));
-            helpToolStripMenuItem.Font = new Font("Segoe UI", fontSizeMax.Width, FontStyle.Regular, GraphicsUnit.Point, ((Byte)(0)));
-            aboutToolStripMenuItem.Font = new Font("Segoe UI", fontSizeMax.Width, FontStyle.Regular, GraphicsUnit.Point, ((Byte)(0)));
-            tabPagesConfiguration.Font = new Font("Microsoft Sans Serif", fontSizeMax.Width, FontStyle.Bold, GraphicsUnit.Point, ((Byte)(0)));
+            connectionToolStripMenuItem.Font = new Font("Segoe UI", fontSizeMax.Width, FontStyle.Regular, GraphicsUnit.Point, 0);
+            setupToolStripMenuItem.Font = new Font("Segoe UI", fontSizeMax.Width, FontStyle.Regular, GraphicsUnit.Point, 0);
+            helpToolStripMenuItem.Font = new Font("Segoe UI", fontSizeMax.Width, FontStyle.Regular, GraphicsUnit.Point, 0);
+            aboutToolStripMenuItem.Font = new Font("Segoe UI", fontSizeMax.Width, FontStyle.Regular, GraphicsUnit.Point, 0);
+            tabPagesConfiguration.Font = new Font("Microsoft Sans Serif", fontSizeMax.Width, FontStyle.Bold, GraphicsUnit.Point, 0);
             // The width is tied straight to the screen, 2 pixels short of it, rather than scaled
             // from the designer width.
             tabPagesConfiguration.Size = new Size(System.Windows.Forms.Screen.PrimaryScreen.WorkingArea.Size.Width - 2, (int)(tabPagesConfiguration.Size.Height * heightRatio));
@@ -195,25 +195,25 @@ namespace SpeedGovernorConfiguration
             indicatorWidgetSlaveActuPos0.Location = new Point((int)(indicatorWidgetSlaveActuPos0.Location.X * sizeRatio), indicatorWidgetSlaveActuPos0.Location.Y);
 
             #endregion
-            foreach (var control in tableLayoutPanelOptionsNumerics.Controls)
+            foreach (Control control in tableLayoutPanelOptionsNumerics.Controls)
             {
-                ((Control)control).Font = new Font("Microsoft Sans Serif", fontSizeMax.Width, FontStyle.Bold, GraphicsUnit.Point, ((Byte)(0)));
+                control.Font = new Font("Microsoft Sans Serif", fontSizeMax.Width, FontStyle.Bold, GraphicsUnit.Point, 0);
             }
-            foreach (var control in tableLayoutPanelOptionsCheckBoxes.Controls)
+            foreach (Control control in tableLayoutPanelOptionsCheckBoxes.Controls)
             {
-                ((Control)control).Font = new Font("Microsoft Sans Serif", fontSizeMax.Width, FontStyle.Bold, GraphicsUnit.Point, ((Byte)(0)));
+                control.Font = new Font("Microsoft Sans Serif", fontSizeMax.Width, FontStyle.Bold, GraphicsUnit.Point, 0);
             }
-            foreach (var control in flowLayoutPanelEnableDroop.Controls)
+            foreach (Control control in flowLayoutPanelEnableDroop.Controls)
             {
-                ((Control)control).Font = new Font("Microsoft Sans Serif", fontSizeMax.Width, FontStyle.Bold, GraphicsUnit.Point, ((Byte)(0)));
+                control.Font = new Font("Microsoft Sans Serif", fontSizeMax.Width, FontStyle.Bold, GraphicsUnit.Point, 0);
             }
-            foreach (var control in tableLayoutPanelSettings.Controls)
+            foreach (Control control in tableLayoutPanelSettings.Controls)
             {
-                ((Control)control).Font = new Font("Microsoft Sans Serif", fontSizeMax.Width, FontStyle.Bold, GraphicsUnit.Point, ((Byte)(0)));
+                control.Font = new Font("Microsoft Sans Serif", fontSizeMax.Width, FontStyle.Bold, GraphicsUnit.Point, 0);
             }
-            foreach (var control in tableLayoutPanelPosModeLoadCur.Controls)
+            foreach (Control control in tableLayoutPanelPosModeLoadCur.Controls)
             {
-                ((Control)control).Font = new Font("Microsoft Sans Serif", fontSizeMax.Width, FontStyle.Bold, GraphicsUnit.Point, ((Byte)(0)));
+                control.Font = new Font("Microsoft Sans Serif", fontSizeMax.Width, FontStyle.Bold, GraphicsUnit.Point, 0);
             }
             foreach (Control control in tableLayoutPanelPidParas.Controls)
             {
@@ -223,71 +223,71 @@ namespace SpeedGovernorConfiguration
                 {
                     // Only the width is scaled; the height is left to the font and layout.
                     control.Size = new Size((int)(control.Size.Width * sizeRatio), control.Size.Height);
-                    control.Font = new Font("Microsoft Sans Serif", fontSizeMax.Width, FontStyle.Bold, GraphicsUnit.Point, ((Byte)(0)));
+                    control.Font = new Font("Microsoft Sans Serif", fontSizeMax.Width, FontStyle.Bold, GraphicsUnit.Point, 0);
                 }
                 else if (control.Name.StartsWith("L"))
                 {
-                    control.Font = new Font("Microsoft Sans Serif", fontSizeMax.Width, FontStyle.Bold, GraphicsUnit.Point, ((Byte)(0)));
+                    control.Font = new Font("Microsoft Sans Serif", fontSizeMax.Width, FontStyle.Bold, GraphicsUnit.Point, 0);
                 }
                 else
                 {
                     //radio buttons
-                    control.Font = new Font("Microsoft Sans Serif", fontSizeMax.Width, FontStyle.Italic, GraphicsUnit.Point, ((Byte)(0)));
+                    control.Font = new Font("Microsoft Sans Serif", fontSizeMax.Width, FontStyle.Italic, GraphicsUnit.Point, 0);
                 }
             }
-            foreach (var control in tableLayoutPanelRadios.Controls)
+            foreach (Control control in tableLayoutPanelRadios.Controls)
             {
-                ((Control)control).Font = new Font("Microsoft Sans Serif", fontSizeMax.Width, FontStyle.Bold, GraphicsUnit.Point, ((Byte)(0)));
+                control.Font = new Font("Microsoft Sans Serif", fontSizeMax.Width, FontStyle.Bold, GraphicsUnit.Point, 0);
             }
 
-            lbMaxPosdiffUnit.Font = new Font("Microsoft Sans Serif", fontSizeMax.Width, FontStyle.Bold, GraphicsUnit.Point, ((Byte)(0)));
+            lbMaxPosdiffUnit.Font = new Font("Microsoft Sans Serif", fontSizeMax.Width, FontStyle.Bold, GraphicsUnit.Point, 0);
 
 
 
             nMaxperioddiff.Size = new Size((int)(nMaxperioddiff.Size.Width * sizeRatio), nMaxperioddiff.Size.Height);
 
-            nMaxperioddiff.Font = new Font("Microsoft Sans Serif", fontSizeMax.Width, FontStyle.Bold, GraphicsUnit.Point, ((Byte)(0)));
+            nMaxperioddiff.Font = new Font("Microsoft Sans Serif", fontSizeMax.Width, FontStyle.Bold, GraphicsUnit.Point, 0);
             nMaxPosdiff.Size = new Size((int)(nMaxPosdiff.Size.Width * sizeRatio), nMaxPosdiff.Size.Height);
 
-            nMaxPosdiff.Font = new Font("Microsoft Sans Serif", fontSizeMax.Width, FontStyle.Bold, GraphicsUnit.Point, ((Byte)(0)));
+            nMaxPosdiff.Font = new Font("Microsoft Sans Serif", fontSizeMax.Width, FontStyle.Bold, GraphicsUnit.Point, 0);
 
-            lbPerioddiffUnit.Font = new Font("Microsoft Sans Serif", fontSizeMax.Width, FontStyle.Bold, GraphicsUnit.Point, ((Byte)(0)));
-            lbMaxPositiondiff.Font = new Font("Microsoft Sans Serif", fontSizeMax.Width, FontStyle.Bold, GraphicsUnit.Point, ((Byte)(0)));
+            lbPerioddiffUnit.Font = new Font("Microsoft Sans Serif", fontSizeMax.Width, FontStyle.Bold, GraphicsUnit.Point, 0);
+            lbMaxPositiondiff.Font = new Font("Microsoft Sans Serif", fontSizeMax.Width, FontStyle.Bold, GraphicsUnit.Point, 0);
             lbMaxPositiondiff.Size = new Size((int)(lbMaxPositiondiff.Size.Width * sizeRatio), lbMaxPositiondiff.Size.Height);
             // Fixed pixel location that does not follow sizeRatio.
             lbMaxPositiondiff.Location = new Point(11, 32);
-            lbMaxperiodDiff.Font = new Font("Microsoft Sans Serif", fontSizeMax.Width, FontStyle.Bold, GraphicsUnit.Point, ((Byte)(0)));
+            lbMaxperiodDiff.Font = new Font("Microsoft Sans Serif", fontSizeMax.Width, FontStyle.Bold, GraphicsUnit.Point, 0);
             lbMaxperiodDiff.Size = new Size((int)(lbMaxperiodDiff.Size.Width * sizeRatio), lbMaxperiodDiff.Size.Height);
             if (System.Windows.Forms.Screen.PrimaryScreen.WorkingArea.Size.Width >= 1600)
             {
-                lbMaxperiodDiff.Font = new Font("Microsoft Sans Serif", fontSizeMax.Width, FontStyle.Bold, GraphicsUnit.Point, ((Byte)(0)));
-                lbMaxPositiondiff.Font = new Font("Microsoft Sans Serif", fontSizeMax.Width, FontStyle.Bold, GraphicsUnit.Point, ((Byte)(0)));
+                lbMaxperiodDiff.Font = new Font("Microsoft Sans Serif", fontSizeMax.Width, FontStyle.Bold, GraphicsUnit.Point, 0);
+                lbMaxPositiondiff.Font = new Font("Microsoft Sans Serif", fontSizeMax.Width, FontStyle.Bold, GraphicsUnit.Point, 0);
                 // This width was already multiplied by sizeRatio above, so on these screens it is
                 // scaled twice. At sizeRatio 1.5 it ends at 2.25 times the designer width.
                 lbMaxperiodDiff.Size = new Size((int)(lbMaxperiodDiff.Size.Width * sizeRatio), lbMaxperiodDiff.Size.Height);
                 // Same double scaling as the line above, for the position-difference label.
                 lbMaxPositiondiff.Size = new Size((int)(lbMaxPositiondiff.Size.Width * sizeRatio), lbMaxPositiondiff.Size.Height);
 
-                labelOverSpeed.Font = new Font("Microsoft Sans Serif", fontSizeMax.Width, FontStyle.Bold, GraphicsUnit.Point, ((Byte)(0)));
+                labelOverSpeed.Font = new Font("Microsoft Sans Serif", fontSizeMax.Width, FontStyle.Bold, GraphicsUnit.Point, 0);
 
-                labelMasterOverCurrent.Font = new Font("Microsoft Sans Serif", fontSizeMax.Width, FontStyle.Bold, GraphicsUnit.Point, ((Byte)(0)));
-                labelSlaveOverCurrent.Font = new Font("Microsoft Sans Serif", fontSizeMax.Width, FontStyle.Bold, GraphicsUnit.Point, ((Byte)(0)));
-                labelEgtShutDown.Font = new Font("Microsoft Sans Serif", fontSizeMax.Width, FontStyle.Bold, GraphicsUnit.Point, ((Byte)(0)));
-                labelCurrentLimitOverride.Font = new Font("Microsoft Sans Serif", fontSizeMax.Width, FontStyle.Bold, GraphicsUnit.Point, ((Byte)(0)));
-                labelRequestedSpeed.Font = new Font("Microsoft Sans Serif", fontSizeMax.Width, FontStyle.Bold, GraphicsUnit.Point, ((Byte)(0)));
-                labelSpeedControlVolt.Font = new Font("Microsoft Sans Serif", fontSizeMax.Width, FontStyle.Bold, GraphicsUnit.Point, ((Byte)(0)));
-                textBoxRequestedSpeed.Font = new Font("Microsoft Sans Serif", fontSizeMax.Width, FontStyle.Bold, GraphicsUnit.Point, ((Byte)(0)));
+                labelMasterOverCurrent.Font = new Font("Microsoft Sans Serif", fontSizeMax.Width, FontStyle.Bold, GraphicsUnit.Point, 0);
+                labelSlaveOverCurrent.Font = new Font("Microsoft Sans Serif", fontSizeMax.Width, FontStyle.Bold, GraphicsUnit.Point, 0);
+                labelEgtShutDown.Font = new Font("Microsoft Sans Serif", fontSizeMax.Width, FontStyle.Bold, GraphicsUnit.Point, 0);
+                labelCurrentLimitOverride.Font = new Font("Microsoft Sans Serif", fontSizeMax.Width, FontStyle.Bold, GraphicsUnit.Point, 0);
+                labelRequestedSpeed.Font = new Font("Microsoft Sans Serif", fontSizeMax.Width, FontStyle.Bold, GraphicsUnit.Point, 0);
+                labelSpeedControlVolt.Font = new Font("Microsoft Sans Serif", fontSizeMax.Width, FontStyle.Bold, GraphicsUnit.Point, 0);
+                textBoxRequestedSpeed.Font = new Font("Microsoft Sans Serif", fontSizeMax.Width, FontStyle.Bold, GraphicsUnit.Point, 0);
                 textBoxRequestedSpeed.Size = new Size((int)(textBoxRequestedSpeed.Size.Width * sizeRatio), textBoxRequestedSpeed.Size.Height);
 
-                textBoxSpeedControlVoltage.Font = new Font("Microsoft Sans Serif", fontSizeMax.Width, FontStyle.Bold, GraphicsUnit.Point, ((Byte)(0)));
-                textBoxMasterEgt0.Font = new Font("Microsoft Sans Serif", fontSizeMax.Width, FontStyle.Bold, GraphicsUnit.Point, ((Byte)(0)));
-                textBoxSlaveEgt0.Font = new Font("Microsoft Sans Serif", fontSizeMax.Width, FontStyle.Bold, GraphicsUnit.Point, ((Byte)(0)));
-                labelMasterEgt0.Font = new Font("Microsoft Sans Serif", fontSizeMax.Width, FontStyle.Bold, GraphicsUnit.Point, ((Byte)(0)));
-                labelSlaveEgt0.Font = new Font("Microsoft Sans Serif", fontSizeMax.Width, FontStyle.Bold, GraphicsUnit.Point, ((Byte)(0)));
-                labelMasterActPos0.Font = new Font("Microsoft Sans Serif", fontSizeMax.Width, FontStyle.Bold, GraphicsUnit.Point, ((Byte)(0)));
-                labelSlaveActPos0.Font = new Font("Microsoft Sans Serif", fontSizeMax.Width, FontStyle.Bold, GraphicsUnit.Point, ((Byte)(0)));
-                lbPosErr.Font = new Font("Microsoft Sans Serif", fontSizeMax.Width, FontStyle.Bold, GraphicsUnit.Point, ((Byte)(0)));
-                txtPosErr.Font = new Font("Microsoft Sans Serif", fontSizeMax.Width, FontStyle.Bold, GraphicsUnit.Point, ((Byte)(0)));
+                textBoxSpeedControlVoltage.Font = new Font("Microsoft Sans Serif", fontSizeMax.Width, FontStyle.Bold, GraphicsUnit.Point, 0);
+                textBoxMasterEgt0.Font = new Font("Microsoft Sans Serif", fontSizeMax.Width, FontStyle.Bold, GraphicsUnit.Point, 0);
+                textBoxSlaveEgt0.Font = new Font("Microsoft Sans Serif", fontSizeMax.Width, FontStyle.Bold, GraphicsUnit.Point, 0);
+                labelMasterEgt0.Font = new Font("Microsoft Sans Serif", fontSizeMax.Width, FontStyle.Bold, GraphicsUnit.Point, 0);
+                labelSlaveEgt0.Font = new Font("Microsoft Sans Serif", fontSizeMax.Width, FontStyle.Bold, GraphicsUnit.Point, 0);
+                labelMasterActPos0.Font = new Font("Microsoft Sans Serif", fontSizeMax.Width, FontStyle.Bold, GraphicsUnit.Point, 0);
+                labelSlaveActPos0.Font = new Font("Microsoft Sans Serif", fontSizeMax.Width, FontStyle.Bold, GraphicsUnit.Point, 0);
+                lbPosErr.Font = new Font("Microsoft Sans Serif", fontSizeMax.Width, FontStyle.Bold, GraphicsUnit.Point, 0);
+                txtPosErr.Font = new Font("Microsoft Sans Serif", fontSizeMax.Width, FontStyle.Bold, GraphicsUnit.Point, 0);
             }
             textBoxSpeedControlVoltage.Size = new Size((int)(textBoxSpeedControlVoltage.Size.Width * sizeRatio), textBoxSpeedControlVoltage.Size.Height);
             // LED width is derived from its own height plus 6 pixels, not from its width. A
@@ -299,67 +299,67 @@ namespace SpeedGovernorConfiguration
             ledBulbCurrentLimitOverride.Size = new Size((int)(ledBulbCurrentLimitOverride.Size.Height * sizeRatio + 6), (int)(ledBulbCurrentLimitOverride.Size.Height * sizeRatio));
             ledBulbPosErr.Size = new Size((int)(ledBulbPosErr.Size.Height * sizeRatio + 6), (int)(ledBulbPosErr.Size.Height * sizeRatio));
 
-            foreach (var control in tableLayoutPanelSpeedParas.Controls)
+            foreach (Control control in tableLayoutPanelSpeedParas.Controls)
             {
-                ((Control)control).Font = new Font("Microsoft Sans Serif", fontSizeMax.Width, FontStyle.Bold, GraphicsUnit.Point, ((Byte)(0)));
+                control.Font = new Font("Microsoft Sans Serif", fontSizeMax.Width, FontStyle.Bold, GraphicsUnit.Point, 0);
             }
 
             // Group box captions use fontSizeMin.Height, not fontSizeMax.Width like the controls
             // inside them.
-            groupBoxSpeedParas.Font = new Font("Microsoft Sans Serif", fontSizeMin.Height, FontStyle.Bold, GraphicsUnit.Point, ((Byte)(0)));
-            groupBoxSettings.Font = new Font("Microsoft Sans Serif", fontSizeMin.Height, FontStyle.Bold, GraphicsUnit.Point, ((Byte)(0)));
-            groupBoxPIDParameters.Font = new Font("Microsoft Sans Serif", fontSizeMin.Height, FontStyle.Bold, GraphicsUnit.Point, ((Byte)(0)));
-            groupBoxGovernorValues.Font = new Font("Microsoft Sans Serif", fontSizeMin.Height, FontStyle.Bold, GraphicsUnit.Point, ((Byte)(0)));
-            groupBoxWiring.Font = new Font("Microsoft Sans Serif", fontSizeMin.Height, FontStyle.Bold, GraphicsUnit.Point, ((Byte)(0)));
-            groupBoxChoperFreq.Font = new Font("Microsoft Sans Serif", fontSizeMin.Height, FontStyle.Bold, GraphicsUnit.Point, ((Byte)(0)));
-            groupBoxOptions.Font = new Font("Microsoft Sans Serif", fontSizeMin.Height, FontStyle.Bold, GraphicsUnit.Point, ((Byte)(0)));
+            groupBoxSpeedParas.Font = new Font("Microsoft Sans Serif", fontSizeMin.Height, FontStyle.Bold, GraphicsUnit.Point, 0);
+            groupBoxSettings.Font = new Font("Microsoft Sans Serif", fontSizeMin.Height, FontStyle.Bold, GraphicsUnit.Point, 0);
+            groupBoxPIDParameters.Font = new Font("Microsoft Sans Serif", fontSizeMin.Height, FontStyle.Bold, GraphicsUnit.Point, 0);
+            groupBoxGovernorValues.Font = new Font("Microsoft Sans Serif", fontSizeMin.Height, FontStyle.Bold, GraphicsUnit.Point, 0);
+            groupBoxWiring.Font = new Font("Microsoft Sans Serif", fontSizeMin.Height, FontStyle.Bold, GraphicsUnit.Point, 0);
+            groupBoxChoperFreq.Font = new Font("Microsoft Sans Serif", fontSizeMin.Height, FontStyle.Bold, GraphicsUnit.Point, 0);
+            groupBoxOptions.Font = new Font("Microsoft Sans Serif", fontSizeMin.Height, FontStyle.Bold, GraphicsUnit.Point, 0);
             // Aligns the wiring group to the governor values group's top edge and height, so the
             // two sit side by side after scaling.
             groupBoxWiring.Location = new Point(groupBoxWiring.Location.X, groupBoxGovernorValues.Location.Y);
             groupBoxWiring.Size = new Size((int)(groupBoxWiring.Size.Width * sizeRatio), groupBoxGovernorValues.Size.Height);
 
-            groupBoxSlaveActPid.Font = new Font("Microsoft Sans Serif", fontSizeMin.Height, FontStyle.Bold, GraphicsUnit.Point, ((Byte)(0)));
-            groupBoxSlaveEGTPid.Font = new Font("Microsoft Sans Serif", fontSizeMin.Height, FontStyle.Bold, GraphicsUnit.Point, ((Byte)(0)));
+            groupBoxSlaveActPid.Font = new Font("Microsoft Sans Serif", fontSizeMin.Height, FontStyle.Bold, GraphicsUnit.Point, 0);
+            groupBoxSlaveEGTPid.Font = new Font("Microsoft Sans Serif", fontSizeMin.Height, FontStyle.Bold, GraphicsUnit.Point, 0);
 
 
             //status_strip
-            statusStrip.Font = new Font("Segoe UI", fontSizeMax.Width, FontStyle.Regular, GraphicsUnit.Point, ((Byte)(0)));
-            toolStripStatusLabelVersion.Font = new Font("Segoe UI Semibold", fontSizeMax.Width, FontStyle.Bold, GraphicsUnit.Point, ((Byte)(0)));
-            toolStripStatusLabelVersionValue.Font = new Font("Segoe UI", fontSizeMax.Width, FontStyle.Bold, GraphicsUnit.Point, ((Byte)(0)));
-            toolStripStatusLabelControllerType.Font = new Font("Segoe UI Semibold", fontSizeMax.Width, FontStyle.Bold, GraphicsUnit.Point, ((Byte)(0)));
-            toolStripStatusLabelControllerTypeValue.Font = new Font("Segoe UI", fontSizeMax.Width, FontStyle.Bold, GraphicsUnit.Point, ((Byte)(0)));
-            toolStripStatusLabelPort.Font = new Font("Segoe UI Semibold", fontSizeMax.Width, FontStyle.Bold, GraphicsUnit.Point, ((Byte)(0)));
-            toolStripStatusLabelPortInfo.Font = new Font("Segoe UI", fontSizeMax.Width, FontStyle.Bold, GraphicsUnit.Point, ((Byte)(0)));
-            toolStripStatusLabelModbus.Font = new Font("Segoe UI Semibold", fontSizeMax.Width, FontStyle.Bold, GraphicsUnit.Point, ((Byte)(0)));
-            toolStripStatusLabelModbusInfo.Font = new Font("Segoe UI", fontSizeMax.Width, FontStyle.Bold, GraphicsUnit.Point, ((Byte)(0)));
+            statusStrip.Font = new Font("Segoe UI", fontSizeMax.Width, FontStyle.Regular, GraphicsUnit.Point, 0);
+            toolStripStatusLabelVersion.Font = new Font("Segoe UI Semibold", fontSizeMax.Width, FontStyle.Bold, GraphicsUnit.Point, 0);
+            toolStripStatusLabelVersionValue.Font = new Font("Segoe UI", fontSizeMax.Width, FontStyle.Bold, GraphicsUnit.Point, 0);
+            toolStripStatusLabelControllerType.Font = new Font("Segoe UI Semibold", fontSizeMax.Width, FontStyle.Bold, GraphicsUnit.Point, 0);
+            toolStripStatusLabelControllerTypeValue.Font = new Font("Segoe UI", fontSizeMax.Width, FontStyle.Bold, GraphicsUnit.Point, 0);
+            toolStripStatusLabelPort.Font = new Font("Segoe UI Semibold", fontSizeMax.Width, FontStyle.Bold, GraphicsUnit.Point, 0);
+            toolStripStatusLabelPortInfo.Font = new Font("Segoe UI", fontSizeMax.Width, FontStyle.Bold, GraphicsUnit.Point, 0);
+            toolStripStatusLabelModbus.Font = new Font("Segoe UI Semibold", fontSizeMax.Width, FontStyle.Bold, GraphicsUnit.Point, 0);
+            toolStripStatusLabelModbusInfo.Font = new Font("Segoe UI", fontSizeMax.Width, FontStyle.Bold, GraphicsUnit.Point, 0);
 
-            textBoxSpeed2.Font = new Font("Microsoft Sans Serif", fontSizeMax.Width, FontStyle.Bold, GraphicsUnit.Point, ((Byte)(0)));
+            textBoxSpeed2.Font = new Font("Microsoft Sans Serif", fontSizeMax.Width, FontStyle.Bold, GraphicsUnit.Point, 0);
 
             // Same 1600 threshold as the font selection above; these labels keep their designer
             // font on smaller screens.
             if (System.Windows.Forms.Screen.PrimaryScreen.WorkingArea.Size.Width >= 1600)
             {
-                labelGain11.Font = new Font("Microsoft Sans Serif", fontSizeMax.Width, FontStyle.Bold, GraphicsUnit.Point, ((Byte)(0)));
-                labelInt11.Font = new Font("Microsoft Sans Serif", fontSizeMax.Width, FontStyle.Bold, GraphicsUnit.Point, ((Byte)(0)));
-                labelDer11.Font = new Font("Microsoft Sans Serif", fontSizeMax.Width, FontStyle.Bold, GraphicsUnit.Point, ((Byte)(0)));
-                labelGain12.Font = new Font("Microsoft Sans Serif", fontSizeMax.Width, FontStyle.Bold, GraphicsUnit.Point, ((Byte)(0)));
-                labelInt12.Font = new Font("Microsoft Sans Serif", fontSizeMax.Width, FontStyle.Bold, GraphicsUnit.Point, ((Byte)(0)));
-                labelDer12.Font = new Font("Microsoft Sans Serif", fontSizeMax.Width, FontStyle.Bold, GraphicsUnit.Point, ((Byte)(0)));
-                labelGain13.Font = new Font("Microsoft Sans Serif", fontSizeMax.Width, FontStyle.Bold, GraphicsUnit.Point, ((Byte)(0)));
-                labelInt13.Font = new Font("Microsoft Sans Serif", fontSizeMax.Width, FontStyle.Bold, GraphicsUnit.Point, ((Byte)(0)));
-                labelDer13.Font = new Font("Microsoft Sans Serif", fontSizeMax.Width, FontStyle.Bold, GraphicsUnit.Point, ((Byte)(0)));
-                labelGain14.Font = new Font("Microsoft Sans Serif", fontSizeMax.Width, FontStyle.Bold, GraphicsUnit.Point, ((Byte)(0)));
-                labelInt14.Font = new Font("Microsoft Sans Serif", fontSizeMax.Width, FontStyle.Bold, GraphicsUnit.Point, ((Byte)(0)));
-                labelDer14.Font = new Font("Microsoft Sans Serif", fontSizeMax.Width, FontStyle.Bold, GraphicsUnit.Point, ((Byte)(0)));
-                textBoxSlaveEgt1.Font = new Font("Microsoft Sans Serif", fontSizeMax.Width, FontStyle.Bold, GraphicsUnit.Point, ((Byte)(0)));
-                labelSlaveEgt1.Font = new Font("Microsoft Sans Serif", fontSizeMax.Width, FontStyle.Bold, GraphicsUnit.Point, ((Byte)(0)));
-                labelSlaveActuatorPos1.Font = new Font("Microsoft Sans Serif", fontSizeMax.Width, FontStyle.Bold, GraphicsUnit.Point, ((Byte)(0)));
-                labelRequestedSpeed1.Font = new Font("Microsoft Sans Serif", fontSizeMax.Width, FontStyle.Bold, GraphicsUnit.Point, ((Byte)(0)));
-                labelSpeedControlVoltage1.Font = new Font("Microsoft Sans Serif", fontSizeMax.Width, FontStyle.Bold, GraphicsUnit.Point, ((Byte)(0)));
-                textBoxRequestedSpeed1.Font = new Font("Microsoft Sans Serif", fontSizeMax.Width, FontStyle.Bold, GraphicsUnit.Point, ((Byte)(0)));
+                labelGain11.Font = new Font("Microsoft Sans Serif", fontSizeMax.Width, FontStyle.Bold, GraphicsUnit.Point, 0);
+                labelInt11.Font = new Font("Microsoft Sans Serif", fontSizeMax.Width, FontStyle.Bold, GraphicsUnit.Point, 0);
+                labelDer11.Font = new Font("Microsoft Sans Serif", fontSizeMax.Width, FontStyle.Bold, GraphicsUnit.Point, 0);
+                labelGain12.Font = new Font("Microsoft Sans Serif", fontSizeMax.Width, FontStyle.Bold, GraphicsUnit.Point, 0);
+                labelInt12.Font = new Font("Microsoft Sans Serif", fontSizeMax.Width, FontStyle.Bold, GraphicsUnit.Point, 0);
+                labelDer12.Font = new Font("Microsoft Sans Serif", fontSizeMax.Width, FontStyle.Bold, GraphicsUnit.Point, 0);
+                labelGain13.Font = new Font("Microsoft Sans Serif", fontSizeMax.Width, FontStyle.Bold, GraphicsUnit.Point, 0);
+                labelInt13.Font = new Font("Microsoft Sans Serif", fontSizeMax.Width, FontStyle.Bold, GraphicsUnit.Point, 0);
+                labelDer13.Font = new Font("Microsoft Sans Serif", fontSizeMax.Width, FontStyle.Bold, GraphicsUnit.Point, 0);
+                labelGain14.Font = new Font("Microsoft Sans Serif", fontSizeMax.Width, FontStyle.Bold, GraphicsUnit.Point, 0);
+                labelInt14.Font = new Font("Microsoft Sans Serif", fontSizeMax.Width, FontStyle.Bold, GraphicsUnit.Point, 0);
+                labelDer14.Font = new Font("Microsoft Sans Serif", fontSizeMax.Width, FontStyle.Bold, GraphicsUnit.Point, 0);
+                textBoxSlaveEgt1.Font = new Font("Microsoft Sans Serif", fontSizeMax.Width, FontStyle.Bold, GraphicsUnit.Point, 0);
+                labelSlaveEgt1.Font = new Font("Microsoft Sans Serif", fontSizeMax.Width, FontStyle.Bold, GraphicsUnit.Point, 0);
+                labelSlaveActuatorPos1.Font = new Font("Microsoft Sans Serif", fontSizeMax.Width, FontStyle.Bold, GraphicsUnit.Point, 0);
+                labelRequestedSpeed1.Font = new Font("Microsoft Sans Serif", fontSizeMax.Width, FontStyle.Bold, GraphicsUnit.Point, 0);
+                labelSpeedControlVoltage1.Font = new Font("Microsoft Sans Serif", fontSizeMax.Width, FontStyle.Bold, GraphicsUnit.Point, 0);
+                textBoxRequestedSpeed1.Font = new Font("Microsoft Sans Serif", fontSizeMax.Width, FontStyle.Bold, GraphicsUnit.Point, 0);
                 textBoxRequestedSpeed1.Size = new Size((int)(textBoxRequestedSpeed1.Size.Width * sizeRatio), textBoxRequestedSpeed1.Size.Height);
 
-                textBoxSpeedControlVoltage1.Font = new Font("Microsoft Sans Serif", fontSizeMax.Width, FontStyle.Bold, GraphicsUnit.Point, ((Byte)(0)));
+                textBoxSpeedControlVoltage1.Font = new Font("Microsoft Sans Serif", fontSizeMax.Width, FontStyle.Bold, GraphicsUnit.Point, 0);
                 textBoxSpeedControlVoltage1.Size = new Size((int)(textBoxSpeedControlVoltage1.Size.Width * sizeRatio), textBoxSpeedControlVoltage1.Size.Height);
             }
 
@@ -399,7 +399,7 @@ namespace SpeedGovernorConfiguration
 
             // ExecutablePath includes the exe file name; cutting at the last directory separator
             // leaves its folder. For example, C:\Tools\App.exe becomes C:\Tools.
-            applicationPath = (Application.ExecutablePath);
+            applicationPath = Application.ExecutablePath;
             int pos = applicationPath.LastIndexOf(System.IO.Path.DirectorySeparatorChar);
             applicationPath = applicationPath.Substring(0, pos);
 
