@@ -117,9 +117,7 @@ namespace SpeedGovernorConfiguration
             // high byte is always 0.
             int positionMode = 0;
 
-            WrittenItem writtenItemTemp;
-
-            writtenItemTemp = new WrittenItem(Modbus.Function.PRESET_MULTIPLE_REGISTERS, 61, 1, UpdatedItems.GearTeethWrite);
+            WrittenItem writtenItemTemp = new WrittenItem(Modbus.Function.PRESET_MULTIPLE_REGISTERS, 61, 1, UpdatedItems.GearTeethWrite);
                 writtenItemTemp.DataArray = new byte[3];
                 writtenItemTemp.DataArray[0] = 2;
                 writtenItemTemp.DataArray[1] = (byte)(0xFF & positionMode);
@@ -143,7 +141,7 @@ namespace SpeedGovernorConfiguration
         }
 
         /// <summary>
-        /// Meni item for the save configuration settings that these values are saved in a file for later use.
+        /// Menu item for the save configuration settings that these values are saved in a file for later use.
         /// </summary>
         private void saveConfigurationSettingsStripMenuItem_Click(object sender, EventArgs e)
         {
@@ -204,7 +202,7 @@ namespace SpeedGovernorConfiguration
         }
 
         /// <summary>
-        /// Meni item for the load configuration settings, that read the values from file and the write it to the governor.
+        /// Menu item for the load configuration settings, that read the values from file and the write it to the governor.
         /// </summary>
         private void loadConfigurationToolStripMenuItem_Click(object sender, EventArgs e)
         {

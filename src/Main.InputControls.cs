@@ -834,11 +834,10 @@ namespace SpeedGovernorConfiguration
                     // SyncRoot lock.
                     lock (UpdatedItems.WrittenItems.SyncRoot)
                     {
-                        WrittenItem writtenItem;
                         // Register address is the field's tag plus 50, so tag 4 is written to
                         // register 54; the tag doubles as the item id, and the numeric ranges in
                         // the switch above must stay in step with these addresses.
-                        writtenItem = new WrittenItem(Modbus.Function.PRESET_MULTIPLE_REGISTERS, (ushort)(tag + UpdatedItems.HoldingRegisterStartId), 1, tag);
+                        WrittenItem writtenItem = new WrittenItem(Modbus.Function.PRESET_MULTIPLE_REGISTERS, (ushort)(tag + UpdatedItems.HoldingRegisterStartId), 1, tag);
                         // The payload is a byte count of 2 followed by the value big-endian; a
                         // negative short is sent in two's complement, e.g. -50 becomes 0xFF, 0xCE.
                         writtenItem.DataArray = new byte[] { 2, (byte)(0xff & (number >> 8)), (byte)(0xff & number) };
@@ -1076,11 +1075,10 @@ namespace SpeedGovernorConfiguration
             }
             lock (UpdatedItems.WrittenItems.SyncRoot)
             {
-                WrittenItem writtenItem;
                 // Register 68 is the address for tag 18 under the same tag plus 50 rule, carrying
                 // the option bits in the high byte and the low byte of the current limit field in
                 // the low byte.
-                writtenItem = new WrittenItem(Modbus.Function.PRESET_MULTIPLE_REGISTERS, 68, 1, UpdatedItems.CurrentLimitWrite);
+                WrittenItem writtenItem = new WrittenItem(Modbus.Function.PRESET_MULTIPLE_REGISTERS, 68, 1, UpdatedItems.CurrentLimitWrite);
                 // Only the low eight bits of the current limit go out here, so a value above 255
                 // is sent truncated.
                 writtenItem.DataArray = new byte[] { 2, (byte)(0xff & checkBoxValue), 
