@@ -304,11 +304,11 @@ namespace SpeedGovernorConfiguration
                                         // The hex decoding is already high byte first, so the
                                         // bytes are copied straight into the payload with no
                                         // reshuffling.
-                                        Byte[] tempRegistryValues = StringToByteArray(valueBytesString);
+                                        Byte[] registerBytes = StringToByteArray(valueBytesString);
                                         for (int i = 0; i < UpdatedItems.MaxHoldingRegisterRequestLength; i++)
                                         {
-                                            writtenItemTemp.DataArray[i * 2 + 1] = (byte)(tempRegistryValues[i * 2] & 0xFF);
-                                            writtenItemTemp.DataArray[i * 2 + 2] = (byte)(tempRegistryValues[i * 2 + 1] & 0xFF);
+                                            writtenItemTemp.DataArray[i * 2 + 1] = registerBytes[i * 2];
+                                            writtenItemTemp.DataArray[i * 2 + 2] = registerBytes[i * 2 + 1];
                                         }
 
                                         lock (UpdatedItems.WrittenItems.SyncRoot)
@@ -327,9 +327,9 @@ namespace SpeedGovernorConfiguration
                                         for (int i = 0; i < length; i++)
                                         {
                                             writtenItemTemp2.DataArray[i * 2 + 1] =
-                                                (byte)(tempRegistryValues[(UpdatedItems.MaxHoldingRegisterRequestLength + i) * 2] & 0xFF);
+                                                registerBytes[(UpdatedItems.MaxHoldingRegisterRequestLength + i) * 2];
                                             writtenItemTemp2.DataArray[i * 2 + 2] =
-                                                (byte)(tempRegistryValues[(UpdatedItems.MaxHoldingRegisterRequestLength + i) * 2 + 1] & 0xFF);
+                                                registerBytes[(UpdatedItems.MaxHoldingRegisterRequestLength + i) * 2 + 1];
                                         }
 
                                         lock (UpdatedItems.WrittenItems.SyncRoot)
@@ -344,11 +344,11 @@ namespace SpeedGovernorConfiguration
                                                             UpdatedItems.ConfigurationWrite);
                                         writtenItemTemp.DataArray = new byte[2 * UpdatedItems.HoldingRegisterLength + 1];
                                         writtenItemTemp.DataArray[0] = (byte)(UpdatedItems.HoldingRegisterLength * 2);
-                                        Byte[] tempRegistryValues = StringToByteArray(valueBytesString);
+                                        Byte[] registerBytes = StringToByteArray(valueBytesString);
                                         for (int i = 0; i < UpdatedItems.HoldingRegisterLength; i++)
                                         {
-                                            writtenItemTemp.DataArray[i * 2 + 1] = (byte)(tempRegistryValues[i * 2] & 0xFF);
-                                            writtenItemTemp.DataArray[i * 2 + 2] = (byte)(tempRegistryValues[i * 2 + 1] & 0xFF);
+                                            writtenItemTemp.DataArray[i * 2 + 1] = registerBytes[i * 2];
+                                            writtenItemTemp.DataArray[i * 2 + 2] = registerBytes[i * 2 + 1];
                                         }
 
                                         lock (UpdatedItems.WrittenItems.SyncRoot)
