@@ -425,7 +425,7 @@ namespace SpeedGovernorConfiguration
         {
             // Maps '0'-'9' (codes 48-57) to 0-9, 'A'-'F' (65-70) to 10-15 and 'a'-'f' (97-102) to
             // 10-15. The input is not validated, so callers must check with IsHex first.
-            int val = (int)hex;
+            int val = hex;
 
             return val - (val < 58 ? 48 : (val < 97 ? 55 : 87));
         }
